@@ -25,8 +25,8 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 		// copied level block whose index is not changed stops the constructor. Control modes cycle
 		// TILT, SWIPE, TAP by key modulo 3, for example key 27 gives 0, which is TILT.
 		alchemyLevelDic.Add(0, new AlchemyLevel(
-			gameType: GameType.TILT,zeroStarScore: 3, oneStarScore: 6,
-			initialAlchemyGrid: new List<List<int>>(){
+			GameType.TILT,3, 6,
+			new List<List<int>>(){
 				new List<int>(){ 0, 2, 2, 1, 2, },
 				new List<int>(){ 0, 1, 2, 2, 3, },
 				new List<int>(){ 1, 3, 1, 1, 1, },
@@ -37,8 +37,8 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 
 		// Every grid is five rows of five values. Values in this pack run from 0 to 5.
 		alchemyLevelDic.Add(1, new AlchemyLevel(
-			gameType: GameType.SWIPE,zeroStarScore: 3, oneStarScore: 6,
-			initialAlchemyGrid: new List<List<int>>(){
+			GameType.SWIPE,3, 6,
+			new List<List<int>>(){
 				new List<int>(){ 0, 2, 3, 1, 0, },
 				new List<int>(){ 1, 2, 3, 1, 2, },
 				new List<int>(){ 2, 2, 1, 2, 2, },
@@ -48,8 +48,8 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(2, new AlchemyLevel(
-			gameType: GameType.TAP,zeroStarScore: 3, oneStarScore: 6,
-			initialAlchemyGrid: new List<List<int>>(){
+			GameType.TAP,3, 6,
+			new List<List<int>>(){
 				new List<int>(){ 0, 0, 2, 2, 4, },
 				new List<int>(){ 2, 0, 2, 2, 2, },
 				new List<int>(){ 1, 1, 4, 1, 1, },
@@ -59,8 +59,8 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(3, new AlchemyLevel(
-			gameType: GameType.TILT,zeroStarScore: 3, oneStarScore: 6,
-			initialAlchemyGrid: new List<List<int>>(){
+			GameType.TILT,3, 6,
+			new List<List<int>>(){
 				new List<int>(){ 0, 2, 2, 2, 0, },
 				new List<int>(){ 1, 2, 2, 1, 2, },
 				new List<int>(){ 1, 0, 1, 0, 0, },
@@ -70,8 +70,8 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(4, new AlchemyLevel(
-			gameType: GameType.SWIPE,zeroStarScore: 3, oneStarScore: 6,
-			initialAlchemyGrid: new List<List<int>>(){
+			GameType.SWIPE,3, 6,
+			new List<List<int>>(){
 				new List<int>(){ 0, 0, 1, 0, 3, },
 				new List<int>(){ 1, 1, 2, 1, 1, },
 				new List<int>(){ 2, 1, 3, 1, 0, },
@@ -83,8 +83,8 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 		// From here on most levels use the lower threshold pair of 2 and 4. Keys 0 to 4, 10 and 19
 		// keep 3 and 6.
 		alchemyLevelDic.Add(5, new AlchemyLevel(
-			gameType: GameType.TAP,zeroStarScore: 2, oneStarScore: 4,
-			initialAlchemyGrid: new List<List<int>>(){
+			GameType.TAP,2, 4,
+			new List<List<int>>(){
 				new List<int>(){ 1, 2, 2, 3, 0, },
 				new List<int>(){ 2, 1, 1, 1, 2, },
 				new List<int>(){ 3, 2, 1, 2, 3, },
@@ -94,8 +94,8 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(6, new AlchemyLevel(
-			gameType: GameType.TILT,zeroStarScore: 2, oneStarScore: 4,
-			initialAlchemyGrid: new List<List<int>>(){
+			GameType.TILT,2, 4,
+			new List<List<int>>(){
 				new List<int>(){ 2, 0, 3, 2, 2, },
 				new List<int>(){ 3, 0, 1, 3, 2, },
 				new List<int>(){ 2, 2, 1, 2, 0, },
@@ -105,8 +105,8 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(7, new AlchemyLevel(
-			gameType: GameType.SWIPE,zeroStarScore: 2, oneStarScore: 4,
-			initialAlchemyGrid: new List<List<int>>(){
+			GameType.SWIPE,2, 4,
+			new List<List<int>>(){
 				new List<int>(){ 2, 1, 2, 1, 2, },
 				new List<int>(){ 2, 2, 2, 2, 2, },
 				new List<int>(){ 0, 2, 2, 0, 2, },
@@ -118,8 +118,8 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 		// This is one of only two levels, the other being key 27, whose oneStarScore is not double
 		// its zeroStarScore: 1 and 3 instead of 2 and 4.
 		alchemyLevelDic.Add(8, new AlchemyLevel(
-			gameType: GameType.TAP,zeroStarScore: 1, oneStarScore: 3,
-			initialAlchemyGrid: new List<List<int>>(){
+			GameType.TAP,1, 3,
+			new List<List<int>>(){
 				new List<int>(){ 3, 3, 2, 0, 2, },
 				new List<int>(){ 2, 2, 4, 1, 1, },
 				new List<int>(){ 1, 3, 1, 0, 0, },
@@ -129,8 +129,8 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(9, new AlchemyLevel(
-			gameType: GameType.TILT,zeroStarScore: 2, oneStarScore: 4,
-			initialAlchemyGrid: new List<List<int>>(){
+			GameType.TILT,2, 4,
+			new List<List<int>>(){
 				new List<int>(){ 2, 0, 2, 1, 1, },
 				new List<int>(){ 1, 0, 2, 0, 1, },
 				new List<int>(){ 1, 1, 3, 2, 0, },
@@ -142,8 +142,8 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 		// This has the same thresholds as keys 0 to 4, 3 and 6, even though the neighbouring keys
 		// use 2 and 4.
 		alchemyLevelDic.Add(10, new AlchemyLevel(
-			gameType: GameType.SWIPE,zeroStarScore: 3, oneStarScore: 6,
-			initialAlchemyGrid: new List<List<int>>(){
+			GameType.SWIPE,3, 6,
+			new List<List<int>>(){
 				new List<int>(){ 0, 2, 2, 1, 1, },
 				new List<int>(){ 1, 1, 3, 1, 3, },
 				new List<int>(){ 2, 2, 1, 2, 2, },
@@ -153,8 +153,8 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(11, new AlchemyLevel(
-			gameType: GameType.TAP,zeroStarScore: 2, oneStarScore: 4,
-			initialAlchemyGrid: new List<List<int>>(){
+			GameType.TAP,2, 4,
+			new List<List<int>>(){
 				new List<int>(){ 1, 1, 1, 1, 1, },
 				new List<int>(){ 1, 3, 3, 2, 2, },
 				new List<int>(){ 1, 2, 2, 1, 2, },
@@ -164,8 +164,8 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(12, new AlchemyLevel(
-			gameType: GameType.TILT,zeroStarScore: 2, oneStarScore: 4,
-			initialAlchemyGrid: new List<List<int>>(){
+			GameType.TILT,2, 4,
+			new List<List<int>>(){
 				new List<int>(){ 2, 2, 4, 3, 2, },
 				new List<int>(){ 3, 2, 1, 2, 2, },
 				new List<int>(){ 2, 1, 1, 2, 1, },
@@ -175,8 +175,8 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(13, new AlchemyLevel(
-			gameType: GameType.SWIPE,zeroStarScore: 2, oneStarScore: 4,
-			initialAlchemyGrid: new List<List<int>>(){
+			GameType.SWIPE,2, 4,
+			new List<List<int>>(){
 				new List<int>(){ 0, 2, 2, 0, 2, },
 				new List<int>(){ 0, 1, 3, 1, 2, },
 				new List<int>(){ 0, 3, 1, 1, 1, },
@@ -186,8 +186,8 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(14, new AlchemyLevel(
-			gameType: GameType.TAP,zeroStarScore: 2, oneStarScore: 4,
-			initialAlchemyGrid: new List<List<int>>(){
+			GameType.TAP,2, 4,
+			new List<List<int>>(){
 				new List<int>(){ 0, 2, 3, 2, 2, },
 				new List<int>(){ 2, 2, 2, 1, 3, },
 				new List<int>(){ 1, 3, 3, 3, 1, },
@@ -197,8 +197,8 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(15, new AlchemyLevel(
-			gameType: GameType.TILT,zeroStarScore: 2, oneStarScore: 4,
-			initialAlchemyGrid: new List<List<int>>(){
+			GameType.TILT,2, 4,
+			new List<List<int>>(){
 				new List<int>(){ 2, 0, 1, 2, 2, },
 				new List<int>(){ 1, 2, 2, 1, 0, },
 				new List<int>(){ 2, 2, 2, 2, 4, },
@@ -208,8 +208,8 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(16, new AlchemyLevel(
-			gameType: GameType.SWIPE,zeroStarScore: 2, oneStarScore: 4,
-			initialAlchemyGrid: new List<List<int>>(){
+			GameType.SWIPE,2, 4,
+			new List<List<int>>(){
 				new List<int>(){ 2, 0, 2, 3, 1, },
 				new List<int>(){ 3, 1, 2, 3, 3, },
 				new List<int>(){ 4, 1, 1, 4, 3, },
@@ -221,8 +221,8 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 		// The first column of this grid is all zeros, and one cell holds 5, the highest value in
 		// the pack. The same 5 appears in keys 19, 23 and 26.
 		alchemyLevelDic.Add(17, new AlchemyLevel(
-			gameType: GameType.TAP,zeroStarScore: 2, oneStarScore: 4,
-			initialAlchemyGrid: new List<List<int>>(){
+			GameType.TAP,2, 4,
+			new List<List<int>>(){
 				new List<int>(){ 0, 4, 2, 2, 2, },
 				new List<int>(){ 0, 2, 2, 1, 3, },
 				new List<int>(){ 0, 1, 1, 1, 4, },
@@ -232,8 +232,8 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(18, new AlchemyLevel(
-			gameType: GameType.TILT,zeroStarScore: 2, oneStarScore: 4,
-			initialAlchemyGrid: new List<List<int>>(){
+			GameType.TILT,2, 4,
+			new List<List<int>>(){
 				new List<int>(){ 0, 2, 2, 2, 2, },
 				new List<int>(){ 1, 2, 2, 1, 1, },
 				new List<int>(){ 1, 1, 2, 2, 3, },
@@ -244,8 +244,8 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 
 		// This is the last level with the 3 and 6 thresholds.
 		alchemyLevelDic.Add(19, new AlchemyLevel(
-			gameType: GameType.SWIPE,zeroStarScore: 3, oneStarScore: 6,
-			initialAlchemyGrid: new List<List<int>>(){
+			GameType.SWIPE,3, 6,
+			new List<List<int>>(){
 				new List<int>(){ 0, 0, 2, 1, 2, },
 				new List<int>(){ 1, 0, 4, 0, 2, },
 				new List<int>(){ 1, 1, 2, 1, 3, },
@@ -255,8 +255,8 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(20, new AlchemyLevel(
-			gameType: GameType.TAP,zeroStarScore: 2, oneStarScore: 4,
-			initialAlchemyGrid: new List<List<int>>(){
+			GameType.TAP,2, 4,
+			new List<List<int>>(){
 				new List<int>(){ 2, 0, 1, 0, 2, },
 				new List<int>(){ 2, 2, 3, 0, 4, },
 				new List<int>(){ 1, 3, 2, 1, 1, },
@@ -266,8 +266,8 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(21, new AlchemyLevel(
-			gameType: GameType.TILT,zeroStarScore: 2, oneStarScore: 4,
-			initialAlchemyGrid: new List<List<int>>(){
+			GameType.TILT,2, 4,
+			new List<List<int>>(){
 				new List<int>(){ 0, 0, 1, 0, 1, },
 				new List<int>(){ 1, 2, 2, 1, 2, },
 				new List<int>(){ 0, 2, 2, 2, 0, },
@@ -277,8 +277,8 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(22, new AlchemyLevel(
-			gameType: GameType.SWIPE,zeroStarScore: 2, oneStarScore: 4,
-			initialAlchemyGrid: new List<List<int>>(){
+			GameType.SWIPE,2, 4,
+			new List<List<int>>(){
 				new List<int>(){ 2, 2, 3, 1, 2, },
 				new List<int>(){ 3, 3, 1, 3, 1, },
 				new List<int>(){ 2, 1, 1, 2, 3, },
@@ -288,8 +288,8 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(23, new AlchemyLevel(
-			gameType: GameType.TAP,zeroStarScore: 2, oneStarScore: 4,
-			initialAlchemyGrid: new List<List<int>>(){
+			GameType.TAP,2, 4,
+			new List<List<int>>(){
 				new List<int>(){ 2, 2, 4, 3, 3, },
 				new List<int>(){ 1, 3, 2, 1, 3, },
 				new List<int>(){ 3, 3, 1, 2, 2, },
@@ -299,8 +299,8 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(24, new AlchemyLevel(
-			gameType: GameType.TILT,zeroStarScore: 2, oneStarScore: 4,
-			initialAlchemyGrid: new List<List<int>>(){
+			GameType.TILT,2, 4,
+			new List<List<int>>(){
 				new List<int>(){ 1, 1, 3, 2, 1, },
 				new List<int>(){ 1, 2, 2, 1, 2, },
 				new List<int>(){ 0, 2, 2, 2, 2, },
@@ -310,8 +310,8 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(25, new AlchemyLevel(
-			gameType: GameType.SWIPE,zeroStarScore: 2, oneStarScore: 4,
-			initialAlchemyGrid: new List<List<int>>(){
+			GameType.SWIPE,2, 4,
+			new List<List<int>>(){
 				new List<int>(){ 0, 2, 3, 0, 2, },
 				new List<int>(){ 1, 2, 3, 1, 1, },
 				new List<int>(){ 2, 2, 1, 2, 2, },
@@ -322,8 +322,8 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 
 		// Column four of this grid is all zeros.
 		alchemyLevelDic.Add(26, new AlchemyLevel(
-			gameType: GameType.TAP,zeroStarScore: 2, oneStarScore: 4,
-			initialAlchemyGrid: new List<List<int>>(){
+			GameType.TAP,2, 4,
+			new List<List<int>>(){
 				new List<int>(){ 0, 2, 4, 0, 2, },
 				new List<int>(){ 1, 1, 3, 0, 4, },
 				new List<int>(){ 1, 2, 2, 0, 5, },
@@ -335,8 +335,8 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 		// This is the second level with thresholds 1 and 3. With key 8, it breaks the doubling
 		// pattern the other levels follow.
 		alchemyLevelDic.Add(27, new AlchemyLevel(
-			gameType: GameType.TILT,zeroStarScore: 1, oneStarScore: 3,
-			initialAlchemyGrid: new List<List<int>>(){
+			GameType.TILT,1, 3,
+			new List<List<int>>(){
 				new List<int>(){ 2, 0, 1, 2, 2, },
 				new List<int>(){ 3, 2, 1, 1, 1, },
 				new List<int>(){ 2, 2, 3, 1, 2, },
@@ -346,8 +346,8 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(28, new AlchemyLevel(
-			gameType: GameType.SWIPE,zeroStarScore: 2, oneStarScore: 4,
-			initialAlchemyGrid: new List<List<int>>(){
+			GameType.SWIPE,2, 4,
+			new List<List<int>>(){
 				new List<int>(){ 2, 2, 4, 3, 2, },
 				new List<int>(){ 3, 2, 2, 2, 2, },
 				new List<int>(){ 2, 1, 2, 4, 3, },
@@ -359,8 +359,8 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 		// This is the last entry, and it gives the pack thirty levels. A new level must take key
 		// 30 and continue the mode cycle with TILT.
 		alchemyLevelDic.Add(29, new AlchemyLevel(
-			gameType: GameType.TAP,zeroStarScore: 2, oneStarScore: 4,
-			initialAlchemyGrid: new List<List<int>>(){
+			GameType.TAP,2, 4,
+			new List<List<int>>(){
 				new List<int>(){ 1, 2, 3, 2, 3, },
 				new List<int>(){ 2, 1, 2, 2, 1, },
 				new List<int>(){ 1, 1, 3, 1, 1, },

@@ -33,10 +33,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			0, 
 			new AlchemyLevel(
-				gameType: GameType.MIX,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{
+				GameType.MIX,
+				2,
+				4,
+				new List<List<int>>{
 					new List<int>{ 0, 2, 2, 0, 2, },
 					new List<int>{ 1, 0, 1, 2, 2, },
 					new List<int>{ 0, 1, 2, 0, 1, },
@@ -53,10 +53,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			1, 
 			new AlchemyLevel(
-				gameType: GameType.PARITY,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{
+				GameType.PARITY,
+				2,
+				4,
+				new List<List<int>>{
 					new List<int>{ 0, 2, 3, 1, 1, },
 					new List<int>{ 2, 0, 1, 2, 0, },
 					new List<int>{ 2, 2, 1, 2, 2, },
@@ -73,10 +73,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			2,
 			new AlchemyLevel(
-				gameType: GameType.COLORREMOVE,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{
+				GameType.COLORREMOVE,
+				2,
+				4,
+				new List<List<int>>{
 					new List<int>{ 0, 2, 3, 2, 0, },
 					new List<int>{ 2, 2, 4, 1, 1, },
 					new List<int>{ 1, 3, 2, 1, 3, }, 
@@ -92,10 +92,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			3,
 			new AlchemyLevel(
-				gameType: GameType.MIX,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{
+				GameType.MIX,
+				2,
+				4,
+				new List<List<int>>{
 					new List<int>{ 0, 2, 2, 0, 2, },
 					new List<int>{ 1, 2, 4, 2, 0, },
 					new List<int>{ 0, 0, 1, 0, 0, },
@@ -111,10 +111,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			4,
 			new AlchemyLevel(
-				gameType: GameType.PARITY,
-				colorSize: 3,
-				turnLimit: 6,
-				boardList: new List<List<int>>{
+				GameType.PARITY,
+				3,
+				6,
+				new List<List<int>>{
 					new List<int>{ 0, 2, 3, 0, 2, },
 					new List<int>{ 1, 2, 4, 0, 4, },
 					new List<int>{ 2, 2, 2, 2, 2, },
@@ -130,10 +130,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			5,
 			new AlchemyLevel(
-				gameType: GameType.COLORREMOVE,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{
+				GameType.COLORREMOVE,
+				2,
+				4,
+				new List<List<int>>{
 					new List<int>{ 1, 2, 3, 1, 4, },
 					new List<int>{ 3, 2, 1, 3, 4, },
 					new List<int>{ 0, 3, 1, 0, 5, },
@@ -149,10 +149,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			6,
 			new AlchemyLevel(
-				gameType: GameType.MIX,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{
+				GameType.MIX,
+				2,
+				4,
+				new List<List<int>>{
 					new List<int>{ 1, 3, 2, 1, 3, },
 					new List<int>{ 2, 1, 3, 2, 1, },
 					new List<int>{ 1, 1, 2, 1, 1, },
@@ -168,10 +168,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			7,
 			new AlchemyLevel(
-				gameType: GameType.PARITY,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{
+				GameType.PARITY,
+				2,
+				4,
+				new List<List<int>>{
 					new List<int>{ 0, 2, 3, 0, 2, },
 					new List<int>{ 1, 2, 3, 1, 2, },
 					new List<int>{ 2, 2, 3, 2, 2, },
@@ -187,10 +187,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			8,
 			new AlchemyLevel(
-				gameType: GameType.COLORREMOVE,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{
+				GameType.COLORREMOVE,
+				2,
+				4,
+				new List<List<int>>{
 					new List<int>{ 1, 2, 3, 1, 2, },
 					new List<int>{ 1, 0, 2, 1, 0, },
 					new List<int>{ 0, 3, 2, 2, 1, },
@@ -206,10 +206,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			9,
 			new AlchemyLevel(
-				gameType: GameType.MIX,
-				colorSize: 3,
-				turnLimit: 6,
-				boardList: new List<List<int>>{
+				GameType.MIX,
+				3,
+				6,
+				new List<List<int>>{
 					new List<int>{ 2, 2, 2, 2, 4, },
 					new List<int>{ 2, 1, 3, 2, 3, },
 					new List<int>{ 1, 1, 3, 1, 3, },
@@ -225,10 +225,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			10,
 			new AlchemyLevel(
-				gameType: GameType.PARITY,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{
+				GameType.PARITY,
+				2,
+				4,
+				new List<List<int>>{
 					new List<int>{ 0, 4, 2, 0, 4, },
 					new List<int>{ 1, 2, 3, 1, 3, },
 					new List<int>{ 2, 4, 2, 2, 4, },
@@ -244,10 +244,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			11,
 			new AlchemyLevel(
-				gameType: GameType.COLORREMOVE,
-				colorSize: 3,
-				turnLimit: 6,
-				boardList: new List<List<int>>{
+				GameType.COLORREMOVE,
+				3,
+				6,
+				new List<List<int>>{
 					new List<int>{ 0, 2, 3, 0, 2, },
 					new List<int>{ 2, 2, 4, 3, 1, },
 					new List<int>{ 1, 3, 5, 1, 1, },
@@ -263,10 +263,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			12,
 			new AlchemyLevel(
-				gameType: GameType.MIX,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{
+				GameType.MIX,
+				2,
+				4,
+				new List<List<int>>{
 					new List<int>{ 0, 2, 3, 0, 2, },
 					new List<int>{ 1, 2, 2, 2, 2, },
 					new List<int>{ 0, 1, 2, 2, 0, },
@@ -282,10 +282,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			13,
 			new AlchemyLevel(
-				gameType: GameType.PARITY,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{
+				GameType.PARITY,
+				2,
+				4,
+				new List<List<int>>{
 					new List<int>{ 0, 2, 2, 0, 2, },
 					new List<int>{ 0, 1, 1, 0, 4, },
 					new List<int>{ 2, 2, 3, 2, 2, },
@@ -302,10 +302,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			14,
 			new AlchemyLevel(
-				gameType: GameType.COLORREMOVE,
-				colorSize: 3,
-				turnLimit: 6,
-				boardList: new List<List<int>>{
+				GameType.COLORREMOVE,
+				3,
+				6,
+				new List<List<int>>{
 					new List<int>{ 1, 2, 3, 3, 0, },
 					new List<int>{ 3, 2, 2, 3, 2, },
 					new List<int>{ 1, 4, 1, 1, 4, },
@@ -321,10 +321,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			15,
 			new AlchemyLevel(
-				gameType: GameType.MIX,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{
+				GameType.MIX,
+				2,
+				4,
+				new List<List<int>>{
 					new List<int>{ 0, 2, 1, 0, 2, },
 					new List<int>{ 1, 2, 3, 1, 2, },
 					new List<int>{ 1, 1, 1, 1, 1, },
@@ -340,10 +340,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			16,
 			new AlchemyLevel(
-				gameType: GameType.PARITY,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{
+				GameType.PARITY,
+				2,
+				4,
+				new List<List<int>>{
 					new List<int>{ 2, 2, 4, 4, 3, },
 					new List<int>{ 3, 2, 4, 3, 2, }, 
 					new List<int>{ 4, 2, 1, 4, 2, },
@@ -359,10 +359,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			17,
 			new AlchemyLevel(
-				gameType: GameType.COLORREMOVE,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{
+				GameType.COLORREMOVE,
+				2,
+				4,
+				new List<List<int>>{
 					new List<int>{ 3, 4, 1, 3, 0, },
 					new List<int>{ 2, 3, 2, 2, 3, },
 					new List<int>{ 1, 2, 1, 1, 2, },
@@ -379,10 +379,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			18,
 			new AlchemyLevel(
-				gameType: GameType.MIX,
-				colorSize: 3,
-				turnLimit: 6,
-				boardList: new List<List<int>>{ 
+				GameType.MIX,
+				3,
+				6,
+				new List<List<int>>{ 
 					new List<int>{ 1, 4, 1, 3, 4 }, 
 					new List<int>{ 1, 2, 2, 3, 2 }, 
 					new List<int>{ 1, 0, 3, 3, 0 }, 
@@ -398,10 +398,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			19,
 			new AlchemyLevel(
-				gameType: GameType.PARITY,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{
+				GameType.PARITY,
+				2,
+				4,
+				new List<List<int>>{
 					new List<int>{ 0, 2, 3, 1, 0},
 					new List<int>{ 1, 2, 2, 1, 2},
 					new List<int>{ 2, 0, 2, 2, 2},
@@ -417,10 +417,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			20,
 			new AlchemyLevel(
-				gameType: GameType.COLORREMOVE,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{ 
+				GameType.COLORREMOVE,
+				2,
+				4,
+				new List<List<int>>{ 
 					new List<int>{ 1, 2, 4, 1, 2 }, 
 					new List<int>{ 2, 3, 3, 2, 3 }, 
 					new List<int>{ 0, 3, 2, 0, 3 }, 
@@ -436,10 +436,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			21,
 			new AlchemyLevel(
-				gameType: GameType.MIX,
-				colorSize: 3,
-				turnLimit: 6,
-				boardList: new List<List<int>>{ 
+				GameType.MIX,
+				3,
+				6,
+				new List<List<int>>{ 
 					new List<int>{ 2, 2, 2, 2, 2 }, 
 					new List<int>{ 1, 2, 3, 0, 1 }, 
 					new List<int>{ 1, 1, 1, 1, 1 }, 
@@ -455,10 +455,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			22,
 			new AlchemyLevel(
-				gameType: GameType.PARITY,
-				colorSize: 3,
-				turnLimit: 6,
-				boardList: new List<List<int>>{
+				GameType.PARITY,
+				3,
+				6,
+				new List<List<int>>{
 					new List<int>{ 2, 0, 2, 2, 0 },
 					new List<int>{ 1, 1, 5, 1, 1 },
 					new List<int>{ 2, 2, 3, 2, 1 },
@@ -474,10 +474,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			23,
 			new AlchemyLevel(
-				gameType: GameType.COLORREMOVE,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{ 
+				GameType.COLORREMOVE,
+				2,
+				4,
+				new List<List<int>>{ 
 					new List<int>{ 1, 0, 3, 1, 0 }, 
 					new List<int>{ 3, 0, 2, 3, 0 }, 
 					new List<int>{ 0, 1, 3, 3, 2 }, 
@@ -493,10 +493,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			24,
 			new AlchemyLevel(
-				gameType: GameType.MIX,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{ 
+				GameType.MIX,
+				2,
+				4,
+				new List<List<int>>{ 
 					new List<int>{ 2, 1, 1, 2, 1 }, 
 					new List<int>{ 1, 2, 2, 0, 1 }, 
 					new List<int>{ 1, 1, 3, 1, 1 }, 
@@ -512,10 +512,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			25,
 			new AlchemyLevel(
-				gameType: GameType.PARITY,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{
+				GameType.PARITY,
+				2,
+				4,
+				new List<List<int>>{
 					new List<int>{ 0, 2, 1, 0, 2},
 					new List<int>{ 1, 1, 2, 1, 1},
 					new List<int>{ 2, 2, 3, 3, 3},
@@ -531,10 +531,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			26,
 			new AlchemyLevel(
-				gameType: GameType.COLORREMOVE,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{ 
+				GameType.COLORREMOVE,
+				2,
+				4,
+				new List<List<int>>{ 
 					new List<int>{ 1, 2, 3, 1, 2 }, 
 					new List<int>{ 0, 1, 2, 0, 1 }, 
 					new List<int>{ 0, 3, 2, 0, 3 }, 
@@ -550,10 +550,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			27,
 			new AlchemyLevel(
-				gameType: GameType.MIX,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{ 
+				GameType.MIX,
+				2,
+				4,
+				new List<List<int>>{ 
 					new List<int>{ 0, 0, 1, 0, 0 }, 
 					new List<int>{ 0, 3, 1, 0, 3 }, 
 					new List<int>{ 0, 2, 2, 0, 2 }, 
@@ -569,10 +569,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			28,
 			new AlchemyLevel(
-				gameType: GameType.PARITY,
-				colorSize: 3,
-				turnLimit: 6,
-				boardList: new List<List<int>>{
+				GameType.PARITY,
+				3,
+				6,
+				new List<List<int>>{
 					new List<int>{ 0, 2, 1, 0, 2 },
 					new List<int>{ 2, 1, 3, 3, 2 },
 					new List<int>{ 2, 2, 4, 1, 2 },
@@ -588,10 +588,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			29,
 			new AlchemyLevel(
-				gameType: GameType.COLORREMOVE,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{ 
+				GameType.COLORREMOVE,
+				2,
+				4,
+				new List<List<int>>{ 
 					new List<int>{ 1, 3, 5, 1, 1 }, 
 					new List<int>{ 2, 2, 5, 3, 1 }, 
 					new List<int>{ 1, 2, 2, 1, 0 }, 
@@ -607,10 +607,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			30,
 			new AlchemyLevel(
-				gameType: GameType.MIX,
-				colorSize: 3,
-				turnLimit: 6,
-				boardList: new List<List<int>>{ 
+				GameType.MIX,
+				3,
+				6,
+				new List<List<int>>{ 
 					new List<int>{ 0, 2, 3, 0, 2 }, 
 					new List<int>{ 2, 1, 2, 3, 3 }, 
 					new List<int>{ 0, 1, 2, 3, 1 }, 
@@ -626,10 +626,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			31,
 			new AlchemyLevel(
-				gameType: GameType.PARITY,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{ 
+				GameType.PARITY,
+				2,
+				4,
+				new List<List<int>>{ 
 					new List<int>{ 3, 1, 3, 3, 1 }, 
 					new List<int>{ 1, 2, 2, 1, 2 }, 
 					new List<int>{ 2, 2, 4, 1, 1 }, 
@@ -645,10 +645,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			32,
 			new AlchemyLevel(
-				gameType: GameType.COLORREMOVE,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{
+				GameType.COLORREMOVE,
+				2,
+				4,
+				new List<List<int>>{
 					new List<int>{0, 2, 2, 0, 2},
 					new List<int>{2, 2, 4, 2, 2},
 					new List<int>{1, 3, 4, 0, 0},
@@ -664,10 +664,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			33,
 			new AlchemyLevel(
-				gameType: GameType.MIX,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{ 
+				GameType.MIX,
+				2,
+				4,
+				new List<List<int>>{ 
 					new List<int>{ 1, 1, 1, 1, 1 }, 
 					new List<int>{ 2, 1, 2, 2, 1 }, 
 					new List<int>{ 2, 2, 3, 3, 1 }, 
@@ -683,10 +683,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			34,
 			new AlchemyLevel(
-				gameType: GameType.PARITY,
-				colorSize: 3,
-				turnLimit: 6,
-				boardList: new List<List<int>>{ 
+				GameType.PARITY,
+				3,
+				6,
+				new List<List<int>>{ 
 					new List<int>{ 3, 2, 3, 0, 2 }, 
 					new List<int>{ 0, 4, 2, 0, 4 }, 
 					new List<int>{ 2, 1, 1, 1, 3 }, 
@@ -702,10 +702,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			35,
 			new AlchemyLevel(
-				gameType: GameType.COLORREMOVE,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{ 
+				GameType.COLORREMOVE,
+				2,
+				4,
+				new List<List<int>>{ 
 					new List<int>{ 0, 2, 2, 2, 0 }, 
 					new List<int>{ 3, 1, 1, 1, 3 }, 
 					new List<int>{ 3, 3, 2, 3, 3 }, 
@@ -721,10 +721,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			36,
 			new AlchemyLevel(
-				gameType: GameType.MIX,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{ 
+				GameType.MIX,
+				2,
+				4,
+				new List<List<int>>{ 
 					new List<int>{ 1, 2, 4, 3, 2 }, 
 					new List<int>{ 1, 0, 1, 3, 0 }, 
 					new List<int>{ 0, 2, 3, 2, 2 }, 
@@ -740,10 +740,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			37,
 			new AlchemyLevel(
-				gameType: GameType.PARITY,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{ 
+				GameType.PARITY,
+				2,
+				4,
+				new List<List<int>>{ 
 					new List<int>{ 2, 0, 2, 2, 0 }, 
 					new List<int>{ 3, 0, 4, 3, 1 }, 
 					new List<int>{ 1, 1, 1, 1, 1 }, 
@@ -759,10 +759,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			38,
 			new AlchemyLevel(
-				gameType: GameType.COLORREMOVE,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{ 
+				GameType.COLORREMOVE,
+				2,
+				4,
+				new List<List<int>>{ 
 					new List<int>{ 0, 4, 3, 2, 4 }, 
 					new List<int>{ 0, 2, 2, 0, 2 }, 
 					new List<int>{ 2, 2, 2, 2, 2 }, 
@@ -778,10 +778,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			39,
 			new AlchemyLevel(
-				gameType: GameType.MIX,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{ 
+				GameType.MIX,
+				2,
+				4,
+				new List<List<int>>{ 
 					new List<int>{ 1, 2, 3, 3, 2 }, 
 					new List<int>{ 1, 0, 1, 3, 0 }, 
 					new List<int>{ 2, 1, 2, 1, 1 }, 
@@ -797,10 +797,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			40,
 			new AlchemyLevel(
-				gameType: GameType.PARITY,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{ 
+				GameType.PARITY,
+				2,
+				4,
+				new List<List<int>>{ 
 					new List<int>{ 0, 0, 2, 2, 3 }, 
 					new List<int>{ 1, 0, 4, 1, 0 }, 
 					new List<int>{ 2, 0, 2, 2, 0 }, 
@@ -816,10 +816,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			41,
 			new AlchemyLevel(
-				gameType: GameType.COLORREMOVE,
-				colorSize: 3,
-				turnLimit: 6,
-				boardList: new List<List<int>>{ 
+				GameType.COLORREMOVE,
+				3,
+				6,
+				new List<List<int>>{ 
 					new List<int>{ 0, 2, 3, 2, 2 }, 
 					new List<int>{ 0, 0, 2, 1, 1 }, 
 					new List<int>{ 1, 3, 4, 3, 3 }, 
@@ -835,10 +835,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			42,
 			new AlchemyLevel(
-				gameType: GameType.MIX,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{ 
+				GameType.MIX,
+				2,
+				4,
+				new List<List<int>>{ 
 					new List<int>{ 3, 1, 2, 3, 1 }, 
 					new List<int>{ 1, 2, 2, 1, 2 }, 
 					new List<int>{ 2, 2, 3, 1, 1 }, 
@@ -854,10 +854,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			43,
 			new AlchemyLevel(
-				gameType: GameType.PARITY,
-				colorSize: 3,
-				turnLimit: 6,
-				boardList: new List<List<int>>{
+				GameType.PARITY,
+				3,
+				6,
+				new List<List<int>>{
 					new List<int>{ 2, 0, 2, 2, 2 },
 					new List<int>{ 3, 0, 5, 2, 4 },
 					new List<int>{ 4, 0, 2, 2, 3 },
@@ -873,10 +873,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			44,
 			new AlchemyLevel(
-				gameType: GameType.COLORREMOVE,
-				colorSize: 3,
-				turnLimit: 6,
-				boardList: new List<List<int>>{
+				GameType.COLORREMOVE,
+				3,
+				6,
+				new List<List<int>>{
 					new List<int>{ 2, 2, 3, 2, 2 },
 					new List<int>{ 4, 2, 2, 1, 3 },
 					new List<int>{ 3, 3, 4, 3, 1 },
@@ -892,10 +892,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			45,
 			new AlchemyLevel(
-				gameType: GameType.MIX,
-				colorSize: 3,
-				turnLimit: 6,
-				boardList: new List<List<int>>{ 
+				GameType.MIX,
+				3,
+				6,
+				new List<List<int>>{ 
 					new List<int>{ 0, 2, 2, 0, 2 }, 
 					new List<int>{ 1, 2, 3, 1, 2 }, 
 					new List<int>{ 1, 1, 3, 0, 4 }, 
@@ -911,10 +911,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			46,
 			new AlchemyLevel(
-				gameType: GameType.PARITY,
-				colorSize: 3,
-				turnLimit: 6,
-				boardList: new List<List<int>>{
+				GameType.PARITY,
+				3,
+				6,
+				new List<List<int>>{
 					new List<int>{ 0, 2, 3, 0, 2 },
 					new List<int>{ 1, 2, 5, 1, 4 },
 					new List<int>{ 1, 1, 2, 1, 1 },
@@ -930,10 +930,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			47,
 			new AlchemyLevel(
-				gameType: GameType.COLORREMOVE,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{ 
+				GameType.COLORREMOVE,
+				2,
+				4,
+				new List<List<int>>{ 
 					new List<int>{ 2, 0, 2, 5, 1 }, 
 					new List<int>{ 2, 2, 6, 4, 2 }, 
 					new List<int>{ 1, 3, 2, 1, 3 }, 
@@ -949,10 +949,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			48,
 			new AlchemyLevel(
-				gameType: GameType.MIX,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{ 
+				GameType.MIX,
+				2,
+				4,
+				new List<List<int>>{ 
 					new List<int>{ 2, 1, 4, 2, 0 }, 
 					new List<int>{ 1, 0, 2, 1, 2 }, 
 					new List<int>{ 2, 0, 3, 2, 2 }, 
@@ -968,10 +968,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			49,
 			new AlchemyLevel(
-				gameType: GameType.PARITY,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{
+				GameType.PARITY,
+				2,
+				4,
+				new List<List<int>>{
 					new List<int>{ 0, 2, 2, 0, 2 },
 					new List<int>{ 1, 2, 4, 1, 2 },
 					new List<int>{ 0, 1, 1, 4, 2 },
@@ -987,10 +987,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			50,
 			new AlchemyLevel(
-				gameType: GameType.COLORREMOVE,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{ 
+				GameType.COLORREMOVE,
+				2,
+				4,
+				new List<List<int>>{ 
 					new List<int>{ 2, 3, 2, 1, 0 }, 
 					new List<int>{ 1, 3, 3, 0, 2 }, 
 					new List<int>{ 1, 2, 3, 1, 2 }, 
@@ -1006,10 +1006,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			51,
 			new AlchemyLevel(
-				gameType: GameType.MIX,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{ 
+				GameType.MIX,
+				2,
+				4,
+				new List<List<int>>{ 
 					new List<int>{ 1, 4, 1, 1, 4 }, 
 					new List<int>{ 1, 3, 2, 1, 3 }, 
 					new List<int>{ 2, 3, 3, 2, 3 }, 
@@ -1025,10 +1025,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			52,
 			new AlchemyLevel(
-				gameType: GameType.PARITY,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{ 
+				GameType.PARITY,
+				2,
+				4,
+				new List<List<int>>{ 
 					new List<int>{ 3, 0, 3, 2, 2 }, 
 					new List<int>{ 2, 0, 2, 2, 0 }, 
 					new List<int>{ 3, 1, 3, 3, 1 }, 
@@ -1044,10 +1044,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			53,
 			new AlchemyLevel(
-				gameType: GameType.COLORREMOVE,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{ 
+				GameType.COLORREMOVE,
+				2,
+				4,
+				new List<List<int>>{ 
 					new List<int>{ 0, 3, 3, 0, 3 }, 
 					new List<int>{ 0, 2, 3, 0, 2 }, 
 					new List<int>{ 1, 1, 3, 1, 1 }, 
@@ -1063,10 +1063,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			54,
 			new AlchemyLevel(
-				gameType: GameType.MIX,
-				colorSize: 3,
-				turnLimit: 6,
-				boardList: new List<List<int>>{
+				GameType.MIX,
+				3,
+				6,
+				new List<List<int>>{
 					new List<int>{ 2, 1, 3, 1, 3 },
 					new List<int>{ 1, 1, 2, 1, 1 },
 					new List<int>{ 1, 2, 3, 1, 2 },
@@ -1082,10 +1082,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			55,
 			new AlchemyLevel(
-				gameType: GameType.PARITY,
-				colorSize: 3,
-				turnLimit: 6,
-				boardList: new List<List<int>>{
+				GameType.PARITY,
+				3,
+				6,
+				new List<List<int>>{
 					new List<int>{ 3, 2, 2, 3, 1 },
 					new List<int>{ 2, 2, 4, 2, 2 },
 					new List<int>{ 2, 3, 4, 1, 0 },
@@ -1101,10 +1101,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			56,
 			new AlchemyLevel(
-				gameType: GameType.COLORREMOVE,
-				colorSize: 3,
-				turnLimit: 6,
-				boardList: new List<List<int>>{ 
+				GameType.COLORREMOVE,
+				3,
+				6,
+				new List<List<int>>{ 
 					new List<int>{ 2, 3, 2, 0, 3 }, 
 					new List<int>{ 2, 2, 5, 0, 2 }, 
 					new List<int>{ 2, 1, 2, 2, 1 }, 
@@ -1120,10 +1120,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			57,
 			new AlchemyLevel(
-				gameType: GameType.MIX,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{ 
+				GameType.MIX,
+				2,
+				4,
+				new List<List<int>>{ 
 					new List<int>{ 2, 5, 1, 1, 1 }, 
 					new List<int>{ 2, 4, 2, 2, 1 }, 
 					new List<int>{ 2, 3, 3, 2, 3 }, 
@@ -1139,10 +1139,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			58,
 			new AlchemyLevel(
-				gameType: GameType.PARITY,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{ 
+				GameType.PARITY,
+				2,
+				4,
+				new List<List<int>>{ 
 					new List<int>{ 2, 1, 3, 2, 1 }, 
 					new List<int>{ 1, 0, 2, 2, 4 }, 
 					new List<int>{ 1, 1, 3, 3, 4 }, 
@@ -1159,10 +1159,10 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		alchemyLevelDic.Add(
 			59,
 			new AlchemyLevel(
-				gameType: GameType.COLORREMOVE,
-				colorSize: 2,
-				turnLimit: 4,
-				boardList: new List<List<int>>{ 
+				GameType.COLORREMOVE,
+				2,
+				4,
+				new List<List<int>>{ 
 					new List<int>{ 0, 3, 3, 3, 0 }, 
 					new List<int>{ 0, 4, 2, 1, 1 }, 
 					new List<int>{ 1, 3, 4, 3, 3 }, 

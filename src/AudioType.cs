@@ -1,0 +1,6 @@
+public enum AudioType
+{
+	Took,
+	TongSound,
+	CeleDrumShort,
+}

@@ -1,0 +1,8 @@
+public enum BlockType
+{
+	Rectangle,
+	Hexagon,
+	Octagon,
+	OctagonRectangle,
+	OctagonRectangleWideCollider,
+}

@@ -1,0 +1,5 @@
+public enum HideDirection
+{
+	Down,
+	Random,
+}
