@@ -9,15 +9,21 @@ public class PackageTests : TempDataFolder
 {
     public static IEnumerable<object[]> Packages()
     {
+        yield return new object[] { typeof(AlchemyBasicPackage), 3 };
         yield return new object[] { typeof(Alchemy005AtomPackage), 30 };
         yield return new object[] { typeof(Alchemy006AtomPackage), 30 };
         yield return new object[] { typeof(Alchemy007AtomPackage), 40 };
         yield return new object[] { typeof(Alchemy008AtomPackage), 60 };
+        yield return new object[] { typeof(Alchemy009AtomPackage), 3 };
+        yield return new object[] { typeof(Alchemy010AtomPackage), 3 };
         yield return new object[] { typeof(Alchemy011AtomPackage), 50 };
         yield return new object[] { typeof(Alchemy012AtomPackage), 50 };
         yield return new object[] { typeof(Alchemy013AtomPackage), 50 };
         yield return new object[] { typeof(Alchemy014AtomPackage), 50 };
         yield return new object[] { typeof(Alchemy015AtomPackage), 50 };
+        yield return new object[] { typeof(Alchemy016AtomPackage), 3 };
+        yield return new object[] { typeof(Alchemy017AtomPackage), 3 };
+        yield return new object[] { typeof(Alchemy018AtomPackage), 3 };
     }
 
     [Theory]
@@ -28,6 +34,18 @@ public class PackageTests : TempDataFolder
 
         Assert.Equal(levelCount, package.getLevelCount());
         Assert.Equal("OK", package.checkLevelDicIntegrity());
+        foreach (AlchemyLevel level in package.alchemyLevelDic.Values)
+        {
+            var startCells = new HashSet<string>();
+            foreach (List<int> row in level.blockFactorList)
+            {
+                Assert.True(startCells.Add(row[3] + "_" + row[4]));
+                if (level.gameType == GameType.Octagon)
+                {
+                    Assert.Equal((row[0] + row[1]) % 2 == 0, (row[3] + row[4]) % 2 == 0);
+                }
+            }
+        }
     }
 
     [Fact]
