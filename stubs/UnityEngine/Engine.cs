@@ -25,6 +25,19 @@ namespace UnityEngine
             behaviours.Add(behaviour);
         }
 
+        internal static T[] FindActive<T>() where T : MonoBehaviour
+        {
+            var found = new List<T>();
+            foreach (MonoBehaviour behaviour in behaviours)
+            {
+                if (behaviour is T match && behaviour.gameObject.activeInHierarchy)
+                {
+                    found.Add(match);
+                }
+            }
+            return found.ToArray();
+        }
+
         /// <summary>
         /// Forgets every object, coroutine and the game time, as a new start of the program would.
         /// </summary>

@@ -108,6 +108,7 @@ namespace UnityEngine
         public static int FloorToInt(float f) => (int)Math.Floor(f);
         public static int CeilToInt(float f) => (int)Math.Ceiling(f);
         public static int RoundToInt(float f) => (int)Math.Round(f);
+        public static float Max(float a, float b) => a > b ? a : b;
         public static float Clamp01(float f) => f < 0.0f ? 0.0f : (f > 1.0f ? 1.0f : f);
         public static float Lerp(float a, float b, float t) => a + (b - a) * Clamp01(t);
     }

@@ -37,6 +37,14 @@ namespace UnityEngine
             }
             return copy;
         }
+
+        /// <summary>
+        /// Every behaviour of that type on an active object.
+        /// </summary>
+        public static T[] FindObjectsOfType<T>() where T : MonoBehaviour
+        {
+            return Engine.FindActive<T>();
+        }
     }
 
     public sealed class GameObject : Object

@@ -58,4 +58,8 @@ namespace UnityEngine.UI
 
 namespace UnityEngine.SceneManagement
 {
+    // GameController names this namespace and calls nothing in it.
+    internal static class SceneManager
+    {
+    }
 }
