@@ -178,7 +178,10 @@ public class Scene
             case "package" when numbers.Count == 1 && words.Length == 2:
                 return this.ClickRow(this.PackageRows(), (int)numbers[0]);
             case "scroll" when numbers.Count == 1 && words.Length == 2:
-                this.alchemyLevelController.drawAlchemyLevelAccordingToScroll(new Vector2(numbers[0], 0));
+                if (this.Available(this.alchemyLevelController.alchemyLevelPanel.activeSelf, "no level list"))
+                {
+                    this.alchemyLevelController.drawAlchemyLevelAccordingToScroll(new Vector2(numbers[0], 0));
+                }
                 return true;
             case "level" when numbers.Count == 1 && words.Length == 2:
                 GameObject levelButton = this.LevelButtons().FirstOrDefault(button => LevelNumber(button) == argument);
@@ -187,10 +190,16 @@ public class Scene
                 BlockController block = this.Blocks().FirstOrDefault(b => !IsCandidate(b) && b.settledXIndex == (int)numbers[0] && b.settledYIndex == (int)numbers[1]);
                 return block != null && this.Drag(block, (int)numbers[2], (int)numbers[3]);
             case "hint" when words.Length == 1:
-                this.gameController.showBestAnswer();
+                if (this.Available(this.Blocks().Any(b => b.gameMode == GameMode.AlchemyMode), "no level on the board"))
+                {
+                    this.gameController.showBestAnswer();
+                }
                 return true;
             case "restore" when words.Length == 1:
-                this.gameController.restoreFromBestAnswer();
+                if (this.Available(this.Blocks().Any(b => b.gameMode == GameMode.AlchemyMode), "no level on the board"))
+                {
+                    this.gameController.restoreFromBestAnswer();
+                }
                 return true;
             case "infinity" when argument == "rectangle" || argument == "hexagon" || argument == "octagon":
                 this.mainController.startInfinityGame(argument == "rectangle" ? GameType.Rectangle : argument == "hexagon" ? GameType.Hexagon : GameType.Octagon);
@@ -218,6 +227,18 @@ public class Scene
                 return true;
         }
         return false;
+    }
+
+    /// <summary>
+    /// Whether the screen offers the command now; says so when it does not.
+    /// </summary>
+    bool Available(bool isShown, string reason)
+    {
+        if (!isShown)
+        {
+            Console.WriteLine("(" + reason + ")");
+        }
+        return isShown;
     }
 
     bool Click(GameObject target)
@@ -331,7 +352,9 @@ public class Scene
 
     public static string BlockLine(BlockController block)
     {
-        string line = "(" + block.settledXIndex + "," + block.settledYIndex + ") " + block.blockType
+        // The cell where the block is seen, which the hint may make other than its settled cell.
+        int[] cell = block.getNearestIndex(block.transform.position);
+        string line = "(" + cell[0] + "," + cell[1] + ") " + block.blockType
             + " wants " + ChildText(block.gameObject, "Beside Count");
         if (IsCandidate(block))
         {

@@ -147,9 +147,16 @@ namespace UnityEngine
             return true;
         }
 
+        private static readonly Dictionary<(System.Type, string), MethodInfo> methods = new Dictionary<(System.Type, string), MethodInfo>();
+
         private static void Call(MonoBehaviour behaviour, string methodName)
         {
-            MethodInfo method = behaviour.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, System.Type.EmptyTypes, null);
+            var key = (behaviour.GetType(), methodName);
+            if (!methods.TryGetValue(key, out MethodInfo method))
+            {
+                method = key.Item1.GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, System.Type.EmptyTypes, null);
+                methods[key] = method;
+            }
             method?.Invoke(behaviour, null);
         }
     }
