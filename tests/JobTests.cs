@@ -64,7 +64,6 @@ public class JobTests : SceneTest
         this.scene.Execute("drag 1 2 0 2");
         this.scene.Execute("drag 0 2 1 3");
         Assert.Equal("2", this.Text(this.scene.mainController.moveCountText));
-        this.scene.gameController.checkBesideCountAndAdjustCamera();
         string screen = this.scene.Execute("drag 1 3 3 1");
 
         Assert.Equal("**", this.Message);
