@@ -65,6 +65,23 @@ public class RuleTests : SceneTest
     }
 
     [Fact]
+    public void InfinityComboGrowsWhenARemovalSatisfiesAnotherGroup()
+    {
+        this.scene.Execute("infinity hexagon");
+        // A column of four: the last drop satisfies (3,3)-(3,4); once they are gone, (3,1)-(3,2)
+        // are satisfied too, as the second group of the combo.
+        foreach (string drop in new[] { "4 1", "3 2", "1 1", "2 1" })
+        {
+            string[] wantsAndRow = drop.Split(' ');
+            this.scene.Candidates()[0].setBesideCount(int.Parse(wantsAndRow[1]));
+            this.scene.Execute("drop 0 3 " + wantsAndRow[0]);
+        }
+
+        Assert.Equal((2 * 1 + 2 * 2).ToString(), this.Text(this.scene.mainController.scoreText));
+        Assert.DoesNotContain(this.scene.Blocks(), block => block.settledYIndex >= 0);
+    }
+
+    [Fact]
     public void InfinityGameIsOverWhenTheBoardIsFull()
     {
         this.scene.Execute("infinity rectangle");
