@@ -79,11 +79,6 @@ namespace UnityEngine
         {
         }
 
-        public T AddComponent<T>() where T : Component
-        {
-            return (T)this.AddComponent(typeof(T));
-        }
-
         public Component AddComponent(Type type)
         {
             var component = (Component)Activator.CreateInstance(type);
