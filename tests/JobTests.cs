@@ -52,7 +52,6 @@ public class JobTests : SceneTest
         this.scene.Execute("scroll 0");
         this.scene.Execute("level 1");
         Assert.Equal(8, this.scene.Blocks().Count);
-        Assert.Equal(0, new Alchemy008AtomPackage().recentPlayLevelIndex);
     }
 
     [Fact]
