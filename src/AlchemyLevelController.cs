@@ -128,7 +128,7 @@ public class AlchemyLevelController : MonoBehaviour
             else
             {
                 btnCtrl.setLocked(false);
-                btnCtrl.setProgressText(currentPackage.bestMoveList.Count + "/" + currentPackage.alchemyLevelDic.Count);
+                btnCtrl.setProgressText(currentPackage.bestMoveList.FindAll(bestMove => bestMove > 0).Count + "/" + currentPackage.alchemyLevelDic.Count);
                 btnCtrl.setStarText(currentPackage.getStarCount() + "/" + (currentPackage.alchemyLevelDic.Count * 3));
 
                 // The index is read from the controller when clicked, not captured from the loop

@@ -131,14 +131,20 @@ public class AlchemyLevelPackage
         if (fileInfo.Exists)
         {
             FileStream file = File.Open(Path.Combine(Application.persistentDataPath, this.saveName + ".save"), FileMode.Open);
-            // An empty file is skipped, which leaves the current list as it is.
-            if (file != null && file.Length > 0)
+            try
             {
-                BinaryFormatter bf = new BinaryFormatter();
-                bf.Binder = new BestMoveListBinder();
-                this.bestMoveList = (List<int>)bf.Deserialize(file);
+                // An empty file is skipped, which leaves the current list as it is.
+                if (file != null && file.Length > 0)
+                {
+                    BinaryFormatter bf = new BinaryFormatter();
+                    bf.Binder = new BestMoveListBinder();
+                    this.bestMoveList = (List<int>)bf.Deserialize(file);
+                }
             }
-            file.Close();
+            finally
+            {
+                file.Close();
+            }
         }
     }
 
@@ -177,8 +183,8 @@ public class AlchemyLevelPackage
     }
 
     /// <summary>
-    /// Each entry in the best-move list counts at least one star. Nothing checks for zero entries,
-    /// so pad zeros from updateBestMove count as 3 stars.
+    /// Each cleared entry in the best-move list counts at least one star. The zeros that
+    /// updateBestMove pads in for levels never cleared count none.
     /// </summary>
     public int getStarCount()
     {
@@ -188,6 +194,10 @@ public class AlchemyLevelPackage
         {
             int bestMove = this.bestMoveList[i];
 
+            if (bestMove <= 0)
+            {
+                continue;
+            }
             if (bestMove <= this.alchemyLevelDic[i].threeStarMoveCount)
             {
                 starCount += 3;

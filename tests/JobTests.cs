@@ -21,8 +21,11 @@ public class JobTests : SceneTest
         Assert.False(this.scene.alchemyLevelController.alchemyLevelPanel.activeSelf);
 
         this.ClearBasicLevelOne();
+        // A zero is the pad that updateBestMove leaves for a level never cleared.
+        this.scene.alchemyLevelController.alchemyPackageList[1].bestMoveList = new List<int> { 0, 4 };
         screen = this.scene.Execute("alchemy");
         Assert.Contains("Basic  1/3 cleared, stars 3/9", screen);
+        Assert.Contains("5 Atom  1/30 cleared, stars 2/90", screen);
         Assert.Contains("6 Atom  0/30 cleared, stars 0/90", screen);
         screen = this.scene.Execute("package 2");
         Assert.Contains("Level list: 6 Atom Package", screen);
