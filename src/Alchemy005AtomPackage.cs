@@ -22,10 +22,10 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 		loadBestMoveList();
 
 		// Keys run from 0 to 29 with no gaps. Dictionary.Add throws on a duplicate key, so a
-		// copied level block whose index is not changed stops the constructor. Control modes cycle
-		// TILT, SWIPE, TAP by key modulo 3, for example key 27 gives 0, which is TILT.
+		// copied level block whose index is not changed stops the constructor. The boards cycle
+		// Rectangle, Hexagon, Octagon by key modulo 3, for example key 27 gives 0, which is Rectangle.
 		alchemyLevelDic.Add(0, new AlchemyLevel(
-			GameType.TILT,3, 6,
+			GameType.Rectangle,3, 6,
 			new List<List<int>>(){
 				new List<int>(){ 0, 2, 2, 1, 2, },
 				new List<int>(){ 0, 1, 2, 2, 3, },
@@ -37,7 +37,7 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 
 		// Every grid is five rows of five values. Values in this pack run from 0 to 5.
 		alchemyLevelDic.Add(1, new AlchemyLevel(
-			GameType.SWIPE,3, 6,
+			GameType.Hexagon,3, 6,
 			new List<List<int>>(){
 				new List<int>(){ 0, 2, 3, 1, 0, },
 				new List<int>(){ 1, 2, 3, 1, 2, },
@@ -48,7 +48,7 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(2, new AlchemyLevel(
-			GameType.TAP,3, 6,
+			GameType.Octagon,3, 6,
 			new List<List<int>>(){
 				new List<int>(){ 0, 0, 2, 2, 4, },
 				new List<int>(){ 2, 0, 2, 2, 2, },
@@ -59,7 +59,7 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(3, new AlchemyLevel(
-			GameType.TILT,3, 6,
+			GameType.Rectangle,3, 6,
 			new List<List<int>>(){
 				new List<int>(){ 0, 2, 2, 2, 0, },
 				new List<int>(){ 1, 2, 2, 1, 2, },
@@ -70,7 +70,7 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(4, new AlchemyLevel(
-			GameType.SWIPE,3, 6,
+			GameType.Hexagon,3, 6,
 			new List<List<int>>(){
 				new List<int>(){ 0, 0, 1, 0, 3, },
 				new List<int>(){ 1, 1, 2, 1, 1, },
@@ -83,7 +83,7 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 		// From here on most levels use the lower threshold pair of 2 and 4. Keys 0 to 4, 10 and 19
 		// keep 3 and 6.
 		alchemyLevelDic.Add(5, new AlchemyLevel(
-			GameType.TAP,2, 4,
+			GameType.Octagon,2, 4,
 			new List<List<int>>(){
 				new List<int>(){ 1, 2, 2, 3, 0, },
 				new List<int>(){ 2, 1, 1, 1, 2, },
@@ -94,7 +94,7 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(6, new AlchemyLevel(
-			GameType.TILT,2, 4,
+			GameType.Rectangle,2, 4,
 			new List<List<int>>(){
 				new List<int>(){ 2, 0, 3, 2, 2, },
 				new List<int>(){ 3, 0, 1, 3, 2, },
@@ -105,7 +105,7 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(7, new AlchemyLevel(
-			GameType.SWIPE,2, 4,
+			GameType.Hexagon,2, 4,
 			new List<List<int>>(){
 				new List<int>(){ 2, 1, 2, 1, 2, },
 				new List<int>(){ 2, 2, 2, 2, 2, },
@@ -115,10 +115,10 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			}
 			));
 
-		// This is one of only two levels, the other being key 27, whose oneStarScore is not double
-		// its zeroStarScore: 1 and 3 instead of 2 and 4.
+		// This is one of only two levels, the other being key 27, whose two-star move count is not
+		// double its three-star one: 1 and 3 instead of 2 and 4.
 		alchemyLevelDic.Add(8, new AlchemyLevel(
-			GameType.TAP,1, 3,
+			GameType.Octagon,1, 3,
 			new List<List<int>>(){
 				new List<int>(){ 3, 3, 2, 0, 2, },
 				new List<int>(){ 2, 2, 4, 1, 1, },
@@ -129,7 +129,7 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(9, new AlchemyLevel(
-			GameType.TILT,2, 4,
+			GameType.Rectangle,2, 4,
 			new List<List<int>>(){
 				new List<int>(){ 2, 0, 2, 1, 1, },
 				new List<int>(){ 1, 0, 2, 0, 1, },
@@ -142,7 +142,7 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 		// This has the same thresholds as keys 0 to 4, 3 and 6, even though the neighbouring keys
 		// use 2 and 4.
 		alchemyLevelDic.Add(10, new AlchemyLevel(
-			GameType.SWIPE,3, 6,
+			GameType.Hexagon,3, 6,
 			new List<List<int>>(){
 				new List<int>(){ 0, 2, 2, 1, 1, },
 				new List<int>(){ 1, 1, 3, 1, 3, },
@@ -153,7 +153,7 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(11, new AlchemyLevel(
-			GameType.TAP,2, 4,
+			GameType.Octagon,2, 4,
 			new List<List<int>>(){
 				new List<int>(){ 1, 1, 1, 1, 1, },
 				new List<int>(){ 1, 3, 3, 2, 2, },
@@ -164,7 +164,7 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(12, new AlchemyLevel(
-			GameType.TILT,2, 4,
+			GameType.Rectangle,2, 4,
 			new List<List<int>>(){
 				new List<int>(){ 2, 2, 4, 3, 2, },
 				new List<int>(){ 3, 2, 1, 2, 2, },
@@ -175,7 +175,7 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(13, new AlchemyLevel(
-			GameType.SWIPE,2, 4,
+			GameType.Hexagon,2, 4,
 			new List<List<int>>(){
 				new List<int>(){ 0, 2, 2, 0, 2, },
 				new List<int>(){ 0, 1, 3, 1, 2, },
@@ -186,7 +186,7 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(14, new AlchemyLevel(
-			GameType.TAP,2, 4,
+			GameType.Octagon,2, 4,
 			new List<List<int>>(){
 				new List<int>(){ 0, 2, 3, 2, 2, },
 				new List<int>(){ 2, 2, 2, 1, 3, },
@@ -197,7 +197,7 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(15, new AlchemyLevel(
-			GameType.TILT,2, 4,
+			GameType.Rectangle,2, 4,
 			new List<List<int>>(){
 				new List<int>(){ 2, 0, 1, 2, 2, },
 				new List<int>(){ 1, 2, 2, 1, 0, },
@@ -208,7 +208,7 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(16, new AlchemyLevel(
-			GameType.SWIPE,2, 4,
+			GameType.Hexagon,2, 4,
 			new List<List<int>>(){
 				new List<int>(){ 2, 0, 2, 3, 1, },
 				new List<int>(){ 3, 1, 2, 3, 3, },
@@ -221,7 +221,7 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 		// The first column of this grid is all zeros, and one cell holds 5, the highest value in
 		// the pack. The same 5 appears in keys 19, 23 and 26.
 		alchemyLevelDic.Add(17, new AlchemyLevel(
-			GameType.TAP,2, 4,
+			GameType.Octagon,2, 4,
 			new List<List<int>>(){
 				new List<int>(){ 0, 4, 2, 2, 2, },
 				new List<int>(){ 0, 2, 2, 1, 3, },
@@ -232,7 +232,7 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(18, new AlchemyLevel(
-			GameType.TILT,2, 4,
+			GameType.Rectangle,2, 4,
 			new List<List<int>>(){
 				new List<int>(){ 0, 2, 2, 2, 2, },
 				new List<int>(){ 1, 2, 2, 1, 1, },
@@ -244,7 +244,7 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 
 		// This is the last level with the 3 and 6 thresholds.
 		alchemyLevelDic.Add(19, new AlchemyLevel(
-			GameType.SWIPE,3, 6,
+			GameType.Hexagon,3, 6,
 			new List<List<int>>(){
 				new List<int>(){ 0, 0, 2, 1, 2, },
 				new List<int>(){ 1, 0, 4, 0, 2, },
@@ -255,7 +255,7 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(20, new AlchemyLevel(
-			GameType.TAP,2, 4,
+			GameType.Octagon,2, 4,
 			new List<List<int>>(){
 				new List<int>(){ 2, 0, 1, 0, 2, },
 				new List<int>(){ 2, 2, 3, 0, 4, },
@@ -266,7 +266,7 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(21, new AlchemyLevel(
-			GameType.TILT,2, 4,
+			GameType.Rectangle,2, 4,
 			new List<List<int>>(){
 				new List<int>(){ 0, 0, 1, 0, 1, },
 				new List<int>(){ 1, 2, 2, 1, 2, },
@@ -277,7 +277,7 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(22, new AlchemyLevel(
-			GameType.SWIPE,2, 4,
+			GameType.Hexagon,2, 4,
 			new List<List<int>>(){
 				new List<int>(){ 2, 2, 3, 1, 2, },
 				new List<int>(){ 3, 3, 1, 3, 1, },
@@ -288,7 +288,7 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(23, new AlchemyLevel(
-			GameType.TAP,2, 4,
+			GameType.Octagon,2, 4,
 			new List<List<int>>(){
 				new List<int>(){ 2, 2, 4, 3, 3, },
 				new List<int>(){ 1, 3, 2, 1, 3, },
@@ -299,7 +299,7 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(24, new AlchemyLevel(
-			GameType.TILT,2, 4,
+			GameType.Rectangle,2, 4,
 			new List<List<int>>(){
 				new List<int>(){ 1, 1, 3, 2, 1, },
 				new List<int>(){ 1, 2, 2, 1, 2, },
@@ -310,7 +310,7 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(25, new AlchemyLevel(
-			GameType.SWIPE,2, 4,
+			GameType.Hexagon,2, 4,
 			new List<List<int>>(){
 				new List<int>(){ 0, 2, 3, 0, 2, },
 				new List<int>(){ 1, 2, 3, 1, 1, },
@@ -322,7 +322,7 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 
 		// Column four of this grid is all zeros.
 		alchemyLevelDic.Add(26, new AlchemyLevel(
-			GameType.TAP,2, 4,
+			GameType.Octagon,2, 4,
 			new List<List<int>>(){
 				new List<int>(){ 0, 2, 4, 0, 2, },
 				new List<int>(){ 1, 1, 3, 0, 4, },
@@ -335,7 +335,7 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 		// This is the second level with thresholds 1 and 3. With key 8, it breaks the doubling
 		// pattern the other levels follow.
 		alchemyLevelDic.Add(27, new AlchemyLevel(
-			GameType.TILT,1, 3,
+			GameType.Rectangle,1, 3,
 			new List<List<int>>(){
 				new List<int>(){ 2, 0, 1, 2, 2, },
 				new List<int>(){ 3, 2, 1, 1, 1, },
@@ -346,7 +346,7 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		alchemyLevelDic.Add(28, new AlchemyLevel(
-			GameType.SWIPE,2, 4,
+			GameType.Hexagon,2, 4,
 			new List<List<int>>(){
 				new List<int>(){ 2, 2, 4, 3, 2, },
 				new List<int>(){ 3, 2, 2, 2, 2, },
@@ -357,9 +357,9 @@ public class Alchemy005AtomPackage : AlchemyLevelPackage
 			));
 
 		// This is the last entry, and it gives the pack thirty levels. A new level must take key
-		// 30 and continue the mode cycle with TILT.
+		// 30 and continue the board cycle with Rectangle.
 		alchemyLevelDic.Add(29, new AlchemyLevel(
-			GameType.TAP,2, 4,
+			GameType.Octagon,2, 4,
 			new List<List<int>>(){
 				new List<int>(){ 1, 2, 3, 2, 3, },
 				new List<int>(){ 2, 1, 2, 2, 1, },

@@ -28,12 +28,12 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 		loadBestMoveList();
 
 		// Keys must stay unique and run 0 to 59 in order. Dictionary.Add throws ArgumentException
-		// on a repeated key, which would abort the constructor and leave the pack unbuilt. Modes
-		// cycle by key modulo 3: 0 is MIX, 1 is PARITY, 2 is COLORREMOVE, so key 0 is MIX.
+		// on a repeated key, which would abort the constructor and leave the pack unbuilt. Boards
+		// cycle by key modulo 3: 0 is Rectangle, 1 is Hexagon, 2 is Octagon, so key 0 is Rectangle.
 		alchemyLevelDic.Add(
 			0, 
 			new AlchemyLevel(
-				GameType.MIX,
+				GameType.Rectangle,
 				2,
 				4,
 				new List<List<int>>{
@@ -48,12 +48,12 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// Key 1, and 1 % 3 = 1, so PARITY. turnLimit is twice colorSize in every stage of this
-		// pack: 2 gives 4, and 3 gives 6.
+		// Key 1, and 1 % 3 = 1, so Hexagon. The second target is twice the first in every
+		// stage of this pack: 2 gives 4, and 3 gives 6.
 		alchemyLevelDic.Add(
 			1, 
 			new AlchemyLevel(
-				GameType.PARITY,
+				GameType.Hexagon,
 				2,
 				4,
 				new List<List<int>>{
@@ -68,12 +68,12 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// Key 2, and 2 % 3 = 2, so COLORREMOVE. This board is the first to use values 4 and 5,
+		// Key 2, and 2 % 3 = 2, so Octagon. This board is the first to use values 4 and 5,
 		// which are above the 0 to 3 range of stages 0 and 1.
 		alchemyLevelDic.Add(
 			2,
 			new AlchemyLevel(
-				GameType.COLORREMOVE,
+				GameType.Octagon,
 				2,
 				4,
 				new List<List<int>>{
@@ -88,11 +88,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// Key 3 restarts the cycle at MIX, since 3 % 3 = 0.
+		// Key 3 restarts the cycle at Rectangle, since 3 % 3 = 0.
 		alchemyLevelDic.Add(
 			3,
 			new AlchemyLevel(
-				GameType.MIX,
+				GameType.Rectangle,
 				2,
 				4,
 				new List<List<int>>{
@@ -107,11 +107,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// First stage with colorSize 3. Its turnLimit of 6 keeps the doubling rule: 3 × 2 = 6.
+		// First stage with targets 3 and 6, which keep the doubling rule: 3 × 2 = 6.
 		alchemyLevelDic.Add(
 			4,
 			new AlchemyLevel(
-				GameType.PARITY,
+				GameType.Hexagon,
 				3,
 				6,
 				new List<List<int>>{
@@ -126,11 +126,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// Key 5, and 5 % 3 = 2, so COLORREMOVE. It uses two colours and 4 turns.
+		// Key 5, and 5 % 3 = 2, so Octagon. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			5,
 			new AlchemyLevel(
-				GameType.COLORREMOVE,
+				GameType.Octagon,
 				2,
 				4,
 				new List<List<int>>{
@@ -145,11 +145,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// MIX, since 6 % 3 = 0. Two colours and 4 turns.
+		// Rectangle, since 6 % 3 = 0. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			6,
 			new AlchemyLevel(
-				GameType.MIX,
+				GameType.Rectangle,
 				2,
 				4,
 				new List<List<int>>{
@@ -164,11 +164,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// PARITY, since 7 % 3 = 1. Two colours and 4 turns.
+		// Hexagon, since 7 % 3 = 1. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			7,
 			new AlchemyLevel(
-				GameType.PARITY,
+				GameType.Hexagon,
 				2,
 				4,
 				new List<List<int>>{
@@ -183,11 +183,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// COLORREMOVE, since 8 % 3 = 2. Two colours and 4 turns.
+		// Octagon, since 8 % 3 = 2. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			8,
 			new AlchemyLevel(
-				GameType.COLORREMOVE,
+				GameType.Octagon,
 				2,
 				4,
 				new List<List<int>>{
@@ -202,11 +202,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// MIX with three colours, so turnLimit is 3 × 2 = 6.
+		// Rectangle with targets 3 and 6.
 		alchemyLevelDic.Add(
 			9,
 			new AlchemyLevel(
-				GameType.MIX,
+				GameType.Rectangle,
 				3,
 				6,
 				new List<List<int>>{
@@ -221,11 +221,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// PARITY, since 10 % 3 = 1. Two colours and 4 turns.
+		// Hexagon, since 10 % 3 = 1. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			10,
 			new AlchemyLevel(
-				GameType.PARITY,
+				GameType.Hexagon,
 				2,
 				4,
 				new List<List<int>>{
@@ -240,11 +240,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// COLORREMOVE with three colours and 6 turns.
+		// Octagon with targets 3 and 6.
 		alchemyLevelDic.Add(
 			11,
 			new AlchemyLevel(
-				GameType.COLORREMOVE,
+				GameType.Octagon,
 				3,
 				6,
 				new List<List<int>>{
@@ -259,11 +259,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// MIX, since 12 % 3 = 0. Two colours and 4 turns.
+		// Rectangle, since 12 % 3 = 0. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			12,
 			new AlchemyLevel(
-				GameType.MIX,
+				GameType.Rectangle,
 				2,
 				4,
 				new List<List<int>>{
@@ -278,11 +278,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// PARITY, since 13 % 3 = 1. Two colours and 4 turns.
+		// Hexagon, since 13 % 3 = 1. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			13,
 			new AlchemyLevel(
-				GameType.PARITY,
+				GameType.Hexagon,
 				2,
 				4,
 				new List<List<int>>{
@@ -297,12 +297,12 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// COLORREMOVE with three colours and 6 turns. The board holds a 6, the highest value in
+		// Octagon with targets 3 and 6. The board holds a 6, the highest value in
 		// the pack.
 		alchemyLevelDic.Add(
 			14,
 			new AlchemyLevel(
-				GameType.COLORREMOVE,
+				GameType.Octagon,
 				3,
 				6,
 				new List<List<int>>{
@@ -317,11 +317,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// MIX, since 15 % 3 = 0. Two colours and 4 turns.
+		// Rectangle, since 15 % 3 = 0. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			15,
 			new AlchemyLevel(
-				GameType.MIX,
+				GameType.Rectangle,
 				2,
 				4,
 				new List<List<int>>{
@@ -336,11 +336,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// PARITY, since 16 % 3 = 1. Two colours and 4 turns.
+		// Hexagon, since 16 % 3 = 1. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			16,
 			new AlchemyLevel(
-				GameType.PARITY,
+				GameType.Hexagon,
 				2,
 				4,
 				new List<List<int>>{
@@ -355,11 +355,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// COLORREMOVE, since 17 % 3 = 2. Two colours and 4 turns.
+		// Octagon, since 17 % 3 = 2. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			17,
 			new AlchemyLevel(
-				GameType.COLORREMOVE,
+				GameType.Octagon,
 				2,
 				4,
 				new List<List<int>>{
@@ -374,12 +374,12 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// MIX with three colours and 6 turns. From here on some rows omit the trailing comma,
+		// Rectangle with targets 3 and 6. From here on some rows omit the trailing comma,
 		// which C# accepts either way.
 		alchemyLevelDic.Add(
 			18,
 			new AlchemyLevel(
-				GameType.MIX,
+				GameType.Rectangle,
 				3,
 				6,
 				new List<List<int>>{ 
@@ -394,11 +394,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// PARITY, since 19 % 3 = 1. Two colours and 4 turns.
+		// Hexagon, since 19 % 3 = 1. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			19,
 			new AlchemyLevel(
-				GameType.PARITY,
+				GameType.Hexagon,
 				2,
 				4,
 				new List<List<int>>{
@@ -413,11 +413,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// COLORREMOVE with two colours and 4 turns. The board holds a 6.
+		// Octagon with targets 2 and 4. The board holds a 6.
 		alchemyLevelDic.Add(
 			20,
 			new AlchemyLevel(
-				GameType.COLORREMOVE,
+				GameType.Octagon,
 				2,
 				4,
 				new List<List<int>>{ 
@@ -432,11 +432,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// MIX with three colours and 6 turns.
+		// Rectangle with targets 3 and 6.
 		alchemyLevelDic.Add(
 			21,
 			new AlchemyLevel(
-				GameType.MIX,
+				GameType.Rectangle,
 				3,
 				6,
 				new List<List<int>>{ 
@@ -451,11 +451,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// PARITY with three colours and 6 turns.
+		// Hexagon with targets 3 and 6.
 		alchemyLevelDic.Add(
 			22,
 			new AlchemyLevel(
-				GameType.PARITY,
+				GameType.Hexagon,
 				3,
 				6,
 				new List<List<int>>{
@@ -470,11 +470,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// COLORREMOVE, since 23 % 3 = 2. Two colours and 4 turns.
+		// Octagon, since 23 % 3 = 2. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			23,
 			new AlchemyLevel(
-				GameType.COLORREMOVE,
+				GameType.Octagon,
 				2,
 				4,
 				new List<List<int>>{ 
@@ -489,11 +489,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// MIX, since 24 % 3 = 0. Two colours and 4 turns.
+		// Rectangle, since 24 % 3 = 0. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			24,
 			new AlchemyLevel(
-				GameType.MIX,
+				GameType.Rectangle,
 				2,
 				4,
 				new List<List<int>>{ 
@@ -508,11 +508,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// PARITY, since 25 % 3 = 1. Two colours and 4 turns.
+		// Hexagon, since 25 % 3 = 1. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			25,
 			new AlchemyLevel(
-				GameType.PARITY,
+				GameType.Hexagon,
 				2,
 				4,
 				new List<List<int>>{
@@ -527,11 +527,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// COLORREMOVE, since 26 % 3 = 2. Two colours and 4 turns.
+		// Octagon, since 26 % 3 = 2. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			26,
 			new AlchemyLevel(
-				GameType.COLORREMOVE,
+				GameType.Octagon,
 				2,
 				4,
 				new List<List<int>>{ 
@@ -546,11 +546,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// MIX, since 27 % 3 = 0. Two colours and 4 turns.
+		// Rectangle, since 27 % 3 = 0. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			27,
 			new AlchemyLevel(
-				GameType.MIX,
+				GameType.Rectangle,
 				2,
 				4,
 				new List<List<int>>{ 
@@ -565,11 +565,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// PARITY with three colours and 6 turns.
+		// Hexagon with targets 3 and 6.
 		alchemyLevelDic.Add(
 			28,
 			new AlchemyLevel(
-				GameType.PARITY,
+				GameType.Hexagon,
 				3,
 				6,
 				new List<List<int>>{
@@ -584,11 +584,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// COLORREMOVE, since 29 % 3 = 2. Two colours and 4 turns.
+		// Octagon, since 29 % 3 = 2. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			29,
 			new AlchemyLevel(
-				GameType.COLORREMOVE,
+				GameType.Octagon,
 				2,
 				4,
 				new List<List<int>>{ 
@@ -603,11 +603,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// MIX with three colours and 6 turns.
+		// Rectangle with targets 3 and 6.
 		alchemyLevelDic.Add(
 			30,
 			new AlchemyLevel(
-				GameType.MIX,
+				GameType.Rectangle,
 				3,
 				6,
 				new List<List<int>>{ 
@@ -622,11 +622,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// PARITY, since 31 % 3 = 1. Two colours and 4 turns.
+		// Hexagon, since 31 % 3 = 1. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			31,
 			new AlchemyLevel(
-				GameType.PARITY,
+				GameType.Hexagon,
 				2,
 				4,
 				new List<List<int>>{ 
@@ -641,11 +641,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// COLORREMOVE, since 32 % 3 = 2. Two colours and 4 turns.
+		// Octagon, since 32 % 3 = 2. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			32,
 			new AlchemyLevel(
-				GameType.COLORREMOVE,
+				GameType.Octagon,
 				2,
 				4,
 				new List<List<int>>{
@@ -660,11 +660,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// MIX, since 33 % 3 = 0. Two colours and 4 turns.
+		// Rectangle, since 33 % 3 = 0. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			33,
 			new AlchemyLevel(
-				GameType.MIX,
+				GameType.Rectangle,
 				2,
 				4,
 				new List<List<int>>{ 
@@ -679,11 +679,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// PARITY with three colours and 6 turns.
+		// Hexagon with targets 3 and 6.
 		alchemyLevelDic.Add(
 			34,
 			new AlchemyLevel(
-				GameType.PARITY,
+				GameType.Hexagon,
 				3,
 				6,
 				new List<List<int>>{ 
@@ -698,11 +698,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// COLORREMOVE, since 35 % 3 = 2. Two colours and 4 turns.
+		// Octagon, since 35 % 3 = 2. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			35,
 			new AlchemyLevel(
-				GameType.COLORREMOVE,
+				GameType.Octagon,
 				2,
 				4,
 				new List<List<int>>{ 
@@ -717,11 +717,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// MIX, since 36 % 3 = 0. Two colours and 4 turns.
+		// Rectangle, since 36 % 3 = 0. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			36,
 			new AlchemyLevel(
-				GameType.MIX,
+				GameType.Rectangle,
 				2,
 				4,
 				new List<List<int>>{ 
@@ -736,11 +736,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// PARITY, since 37 % 3 = 1. Two colours and 4 turns.
+		// Hexagon, since 37 % 3 = 1. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			37,
 			new AlchemyLevel(
-				GameType.PARITY,
+				GameType.Hexagon,
 				2,
 				4,
 				new List<List<int>>{ 
@@ -755,11 +755,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// COLORREMOVE, since 38 % 3 = 2. Two colours and 4 turns.
+		// Octagon, since 38 % 3 = 2. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			38,
 			new AlchemyLevel(
-				GameType.COLORREMOVE,
+				GameType.Octagon,
 				2,
 				4,
 				new List<List<int>>{ 
@@ -774,11 +774,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// MIX, since 39 % 3 = 0. Two colours and 4 turns.
+		// Rectangle, since 39 % 3 = 0. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			39,
 			new AlchemyLevel(
-				GameType.MIX,
+				GameType.Rectangle,
 				2,
 				4,
 				new List<List<int>>{ 
@@ -793,11 +793,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// PARITY, since 40 % 3 = 1. Two colours and 4 turns.
+		// Hexagon, since 40 % 3 = 1. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			40,
 			new AlchemyLevel(
-				GameType.PARITY,
+				GameType.Hexagon,
 				2,
 				4,
 				new List<List<int>>{ 
@@ -812,11 +812,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// COLORREMOVE with three colours and 6 turns.
+		// Octagon with targets 3 and 6.
 		alchemyLevelDic.Add(
 			41,
 			new AlchemyLevel(
-				GameType.COLORREMOVE,
+				GameType.Octagon,
 				3,
 				6,
 				new List<List<int>>{ 
@@ -831,11 +831,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// MIX, since 42 % 3 = 0. Two colours and 4 turns.
+		// Rectangle, since 42 % 3 = 0. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			42,
 			new AlchemyLevel(
-				GameType.MIX,
+				GameType.Rectangle,
 				2,
 				4,
 				new List<List<int>>{ 
@@ -850,11 +850,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// PARITY with three colours and 6 turns.
+		// Hexagon with targets 3 and 6.
 		alchemyLevelDic.Add(
 			43,
 			new AlchemyLevel(
-				GameType.PARITY,
+				GameType.Hexagon,
 				3,
 				6,
 				new List<List<int>>{
@@ -869,11 +869,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// COLORREMOVE with three colours and 6 turns.
+		// Octagon with targets 3 and 6.
 		alchemyLevelDic.Add(
 			44,
 			new AlchemyLevel(
-				GameType.COLORREMOVE,
+				GameType.Octagon,
 				3,
 				6,
 				new List<List<int>>{
@@ -888,11 +888,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// MIX with three colours and 6 turns.
+		// Rectangle with targets 3 and 6.
 		alchemyLevelDic.Add(
 			45,
 			new AlchemyLevel(
-				GameType.MIX,
+				GameType.Rectangle,
 				3,
 				6,
 				new List<List<int>>{ 
@@ -907,11 +907,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// PARITY with three colours and 6 turns.
+		// Hexagon with targets 3 and 6.
 		alchemyLevelDic.Add(
 			46,
 			new AlchemyLevel(
-				GameType.PARITY,
+				GameType.Hexagon,
 				3,
 				6,
 				new List<List<int>>{
@@ -926,11 +926,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// COLORREMOVE with two colours and 4 turns. The board holds a 6.
+		// Octagon with targets 2 and 4. The board holds a 6.
 		alchemyLevelDic.Add(
 			47,
 			new AlchemyLevel(
-				GameType.COLORREMOVE,
+				GameType.Octagon,
 				2,
 				4,
 				new List<List<int>>{ 
@@ -945,11 +945,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// MIX, since 48 % 3 = 0. Two colours and 4 turns.
+		// Rectangle, since 48 % 3 = 0. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			48,
 			new AlchemyLevel(
-				GameType.MIX,
+				GameType.Rectangle,
 				2,
 				4,
 				new List<List<int>>{ 
@@ -964,11 +964,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// PARITY, since 49 % 3 = 1. Two colours and 4 turns.
+		// Hexagon, since 49 % 3 = 1. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			49,
 			new AlchemyLevel(
-				GameType.PARITY,
+				GameType.Hexagon,
 				2,
 				4,
 				new List<List<int>>{
@@ -983,11 +983,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// COLORREMOVE, since 50 % 3 = 2. Two colours and 4 turns.
+		// Octagon, since 50 % 3 = 2. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			50,
 			new AlchemyLevel(
-				GameType.COLORREMOVE,
+				GameType.Octagon,
 				2,
 				4,
 				new List<List<int>>{ 
@@ -1002,11 +1002,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// MIX, since 51 % 3 = 0. Two colours and 4 turns.
+		// Rectangle, since 51 % 3 = 0. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			51,
 			new AlchemyLevel(
-				GameType.MIX,
+				GameType.Rectangle,
 				2,
 				4,
 				new List<List<int>>{ 
@@ -1021,11 +1021,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// PARITY, since 52 % 3 = 1. Two colours and 4 turns.
+		// Hexagon, since 52 % 3 = 1. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			52,
 			new AlchemyLevel(
-				GameType.PARITY,
+				GameType.Hexagon,
 				2,
 				4,
 				new List<List<int>>{ 
@@ -1040,11 +1040,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// COLORREMOVE, since 53 % 3 = 2. Two colours and 4 turns.
+		// Octagon, since 53 % 3 = 2. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			53,
 			new AlchemyLevel(
-				GameType.COLORREMOVE,
+				GameType.Octagon,
 				2,
 				4,
 				new List<List<int>>{ 
@@ -1059,11 +1059,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// MIX with three colours and 6 turns.
+		// Rectangle with targets 3 and 6.
 		alchemyLevelDic.Add(
 			54,
 			new AlchemyLevel(
-				GameType.MIX,
+				GameType.Rectangle,
 				3,
 				6,
 				new List<List<int>>{
@@ -1078,11 +1078,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// PARITY with three colours and 6 turns.
+		// Hexagon with targets 3 and 6.
 		alchemyLevelDic.Add(
 			55,
 			new AlchemyLevel(
-				GameType.PARITY,
+				GameType.Hexagon,
 				3,
 				6,
 				new List<List<int>>{
@@ -1097,11 +1097,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// COLORREMOVE with three colours and 6 turns.
+		// Octagon with targets 3 and 6.
 		alchemyLevelDic.Add(
 			56,
 			new AlchemyLevel(
-				GameType.COLORREMOVE,
+				GameType.Octagon,
 				3,
 				6,
 				new List<List<int>>{ 
@@ -1116,11 +1116,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// MIX, since 57 % 3 = 0. Two colours and 4 turns.
+		// Rectangle, since 57 % 3 = 0. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			57,
 			new AlchemyLevel(
-				GameType.MIX,
+				GameType.Rectangle,
 				2,
 				4,
 				new List<List<int>>{ 
@@ -1135,11 +1135,11 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// PARITY, since 58 % 3 = 1. Two colours and 4 turns.
+		// Hexagon, since 58 % 3 = 1. Targets 2 and 4.
 		alchemyLevelDic.Add(
 			58,
 			new AlchemyLevel(
-				GameType.PARITY,
+				GameType.Hexagon,
 				2,
 				4,
 				new List<List<int>>{ 
@@ -1154,12 +1154,12 @@ public class Alchemy008AtomPackage : AlchemyLevelPackage {
 				}
 			)
 		);
-		// Last key is 59, giving sixty stages in all. COLORREMOVE, since 59 % 3 = 2. A new stage
+		// Last key is 59, giving sixty stages in all. Octagon, since 59 % 3 = 2. A new stage
 		// needs key 60 to keep the keys contiguous.
 		alchemyLevelDic.Add(
 			59,
 			new AlchemyLevel(
-				GameType.COLORREMOVE,
+				GameType.Octagon,
 				2,
 				4,
 				new List<List<int>>{ 

@@ -24,11 +24,11 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         // set above it and not on the level list.
         loadBestMoveList();
 
-        // The mode follows the key modulo 3 through the whole pack: remainder 0 is normal, 1 is
-        // mirror, 2 is rotate. For example, key 40 gives 40 % 3 = 1, so it is mirror. The third
+        // The board follows the key modulo 3 through the whole pack: remainder 0 is Rectangle, 1 is
+        // Hexagon, 2 is Octagon. For example, key 40 gives 40 % 3 = 1, so it is Hexagon. The third
         // argument is always twice the second here: 3 and 6, 2 and 4, or 4 and 8. Each inner list
         // always holds five numbers.
-        alchemyLevelDic.Add(0, new AlchemyLevel(GameType.normal, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(0, new AlchemyLevel(GameType.Rectangle, 3, 6, new List<List<int>> { 
         new List<int> { 0, 2, 2, 0, 2 }, 
         new List<int> { 1, 2, 3, 2, 5 }, 
         new List<int> { 2, 2, 3, 2, 2 }, 
@@ -41,9 +41,9 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 4, 2, 1, 4 }, 
         new List<int> { 2, 4, 3, 2, 4 }}));
 
-        // Key 1 gives remainder 1, so it uses mirror mode, following the modulo-3 pattern. The
+        // Key 1 gives remainder 1, so it uses the Hexagon board, following the modulo-3 pattern. The
         // targets 3 and 6 keep the second value at double the first.
-        alchemyLevelDic.Add(1, new AlchemyLevel(GameType.mirror, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(1, new AlchemyLevel(GameType.Hexagon, 3, 6, new List<List<int>> { 
         new List<int> { 1, 2, 3, 3, 2 }, 
         new List<int> { 3, 1, 2, 5, 1 }, 
         new List<int> { 2, 2, 4, 5, 4 }, 
@@ -56,10 +56,10 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 4, 3, 3, 4 }, 
         new List<int> { 2, 4, 4, 2, 3 }}));
 
-        // Key 2 gives remainder 2, so it uses rotate mode. Each registration uses a new integer
+        // Key 2 gives remainder 2, so it uses the Octagon board. Each registration uses a new integer
         // key. Keys run 0 to 49 without gaps, so the key also gives the level's position in the
         // pack.
-        alchemyLevelDic.Add(2, new AlchemyLevel(GameType.rotate, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(2, new AlchemyLevel(GameType.Octagon, 3, 6, new List<List<int>> { 
         new List<int> { 0, 0, 2, 2, 2 }, 
         new List<int> { 2, 0, 2, 4, 2 }, 
         new List<int> { 1, 3, 4, 3, 1 }, 
@@ -72,7 +72,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 2, 3, 3, 4 }, 
         new List<int> { 3, 2, 1, 5, 4 }}));
 
-        alchemyLevelDic.Add(3, new AlchemyLevel(GameType.normal, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(3, new AlchemyLevel(GameType.Rectangle, 3, 6, new List<List<int>> { 
         new List<int> { 0, 0, 1, 1, 3 }, 
         new List<int> { 1, 0, 3, 2, 4 }, 
         new List<int> { 2, 0, 2, 0, 4 }, 
@@ -85,7 +85,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 2, 3, 1, 2 }, 
         new List<int> { 1, 3, 3, 0, 0 }}));
 
-        alchemyLevelDic.Add(4, new AlchemyLevel(GameType.mirror, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(4, new AlchemyLevel(GameType.Hexagon, 3, 6, new List<List<int>> { 
         new List<int> { 0, 0, 1, 3, 4 }, 
         new List<int> { 1, 0, 2, 1, 0 }, 
         new List<int> { 1, 4, 3, 1, 4 }, 
@@ -98,7 +98,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 2, 5, 1, 5 }, 
         new List<int> { 2, 3, 4, 2, 3 }}));
 
-        alchemyLevelDic.Add(5, new AlchemyLevel(GameType.rotate, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(5, new AlchemyLevel(GameType.Octagon, 3, 6, new List<List<int>> { 
         new List<int> { 0, 0, 3, 1, 3 }, 
         new List<int> { 2, 0, 2, 1, 5 }, 
         new List<int> { 1, 1, 6, 2, 4 }, 
@@ -111,7 +111,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 0, 1, 3, 2, 1 }, 
         new List<int> { 1, 5, 2, 3, 5 }}));
 
-        alchemyLevelDic.Add(6, new AlchemyLevel(GameType.normal, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(6, new AlchemyLevel(GameType.Rectangle, 3, 6, new List<List<int>> { 
         new List<int> { 2, 1, 3, 2, 3 }, 
         new List<int> { 1, 0, 1, 1, 2 }, 
         new List<int> { 3, 3, 1, 2, 1 }, 
@@ -124,7 +124,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 2, 4, 1, 4 }, 
         new List<int> { 2, 2, 3, 2, 4 }}));
 
-        alchemyLevelDic.Add(7, new AlchemyLevel(GameType.mirror, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(7, new AlchemyLevel(GameType.Hexagon, 3, 6, new List<List<int>> { 
         new List<int> { 0, 1, 1, 0, 0 }, 
         new List<int> { 1, 2, 4, 1, 2 }, 
         new List<int> { 2, 2, 4, 2, 2 }, 
@@ -137,7 +137,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 4, 2, 1, 4 }, 
         new List<int> { 2, 4, 2, 2, 4 }}));
 
-        alchemyLevelDic.Add(8, new AlchemyLevel(GameType.rotate, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(8, new AlchemyLevel(GameType.Octagon, 3, 6, new List<List<int>> { 
         new List<int> { 0, 0, 3, 2, 0 }, 
         new List<int> { 2, 0, 3, 1, 1 }, 
         new List<int> { 1, 1, 8, 2, 2 }, 
@@ -150,7 +150,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 2, 1, 3, 4, 1 }, 
         new List<int> { 1, 2, 4, 3, 2 }}));
 
-        alchemyLevelDic.Add(9, new AlchemyLevel(GameType.normal, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(9, new AlchemyLevel(GameType.Rectangle, 3, 6, new List<List<int>> { 
         new List<int> { 0, 2, 3, 2, 2 }, 
         new List<int> { 1, 2, 3, 3, 2 }, 
         new List<int> { 2, 3, 2, 4, 3 }, 
@@ -165,7 +165,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
 
         // From here some levels use the targets 2 and 4 instead of 3 and 6. The second value is
         // still double the first, like every other level in the pack.
-        alchemyLevelDic.Add(10, new AlchemyLevel(GameType.mirror, 2, 4, new List<List<int>> { 
+        alchemyLevelDic.Add(10, new AlchemyLevel(GameType.Hexagon, 2, 4, new List<List<int>> { 
         new List<int> { 0, 2, 2, 2, 2 }, 
         new List<int> { 1, 2, 4, 3, 1 }, 
         new List<int> { 2, 2, 3, 4, 2 }, 
@@ -178,8 +178,8 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 4, 2, 3, 4 }, 
         new List<int> { 2, 4, 4, 4, 4 }}));
 
-        // Key 11 gives 11 % 3 = 2, so it uses rotate mode with the smaller targets 2 and 4.
-        alchemyLevelDic.Add(11, new AlchemyLevel(GameType.rotate, 2, 4, new List<List<int>> { 
+        // Key 11 gives 11 % 3 = 2, so it uses the Octagon board with the smaller targets 2 and 4.
+        alchemyLevelDic.Add(11, new AlchemyLevel(GameType.Octagon, 2, 4, new List<List<int>> { 
         new List<int> { 1, 1, 2, 1, 1 }, 
         new List<int> { 2, 4, 6, 2, 4 }, 
         new List<int> { 1, 3, 4, 1, 3 }, 
@@ -192,7 +192,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 3, 4, 1, 0, 3 }, 
         new List<int> { 0, 5, 1, 0, 5 }}));
 
-        alchemyLevelDic.Add(12, new AlchemyLevel(GameType.normal, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(12, new AlchemyLevel(GameType.Rectangle, 3, 6, new List<List<int>> { 
         new List<int> { 0, 1, 1, 0, 1 }, 
         new List<int> { 1, 2, 3, 1, 3 }, 
         new List<int> { 2, 2, 3, 2, 2 }, 
@@ -205,7 +205,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 4, 2, 1, 0 }, 
         new List<int> { 2, 4, 2, 2, 4 }}));
 
-        alchemyLevelDic.Add(13, new AlchemyLevel(GameType.mirror, 2, 4, new List<List<int>> { 
+        alchemyLevelDic.Add(13, new AlchemyLevel(GameType.Hexagon, 2, 4, new List<List<int>> { 
         new List<int> { 0, 2, 2, 2, 2 }, 
         new List<int> { 1, 2, 4, 3, 2 }, 
         new List<int> { 0, 6, 2, 2, 6 }, 
@@ -218,7 +218,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 4, 5, 3, 4 }, 
         new List<int> { 2, 5, 2, 4, 5 }}));
 
-        alchemyLevelDic.Add(14, new AlchemyLevel(GameType.rotate, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(14, new AlchemyLevel(GameType.Octagon, 3, 6, new List<List<int>> { 
         new List<int> { 0, 0, 3, 0, 0 }, 
         new List<int> { 2, 0, 2, 1, 3 }, 
         new List<int> { 1, 1, 5, 1, 5 }, 
@@ -231,9 +231,9 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 4, 4, 1, 4 }, 
         new List<int> { 0, 1, 2, 0, 5 }}));
 
-        // This is the first normal-mode level with the targets 2 and 4. The mode still follows key
+        // This is the first Rectangle level with the targets 2 and 4. The board still follows key
         // 15 % 3 = 0.
-        alchemyLevelDic.Add(15, new AlchemyLevel(GameType.normal, 2, 4, new List<List<int>> { 
+        alchemyLevelDic.Add(15, new AlchemyLevel(GameType.Rectangle, 2, 4, new List<List<int>> { 
         new List<int> { 0, 0, 1, 0, 0 }, 
         new List<int> { 1, 0, 3, 1, 0 }, 
         new List<int> { 2, 0, 1, 2, 0 }, 
@@ -246,7 +246,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 2, 3, 1, 2 }, 
         new List<int> { 2, 2, 2, 2, 2 }}));
 
-        alchemyLevelDic.Add(16, new AlchemyLevel(GameType.mirror, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(16, new AlchemyLevel(GameType.Hexagon, 3, 6, new List<List<int>> { 
         new List<int> { 0, 0, 2, 1, 2 }, 
         new List<int> { 1, 0, 4, 1, 0 }, 
         new List<int> { 1, 3, 4, 1, 3 }, 
@@ -259,7 +259,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 2, 5, 2, 1 }, 
         new List<int> { 2, 2, 3, 2, 4 }}));
 
-        alchemyLevelDic.Add(17, new AlchemyLevel(GameType.rotate, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(17, new AlchemyLevel(GameType.Octagon, 3, 6, new List<List<int>> { 
         new List<int> { 0, 0, 1, 3, 3 }, 
         new List<int> { 2, 0, 1, 2, 0 }, 
         new List<int> { 1, 1, 5, 3, 1 }, 
@@ -272,7 +272,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 2, 4, 1, 2 }, 
         new List<int> { 1, 4, 4, 1, 4 }}));
 
-        alchemyLevelDic.Add(18, new AlchemyLevel(GameType.normal, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(18, new AlchemyLevel(GameType.Rectangle, 3, 6, new List<List<int>> { 
         new List<int> { 0, 2, 3, 2, 2 }, 
         new List<int> { 1, 2, 3, 3, 2 }, 
         new List<int> { 0, 0, 2, 1, 4 }, 
@@ -285,7 +285,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 4, 3, 3, 4 }, 
         new List<int> { 0, 3, 3, 4, 3 }}));
 
-        alchemyLevelDic.Add(19, new AlchemyLevel(GameType.mirror, 2, 4, new List<List<int>> { 
+        alchemyLevelDic.Add(19, new AlchemyLevel(GameType.Hexagon, 2, 4, new List<List<int>> { 
         new List<int> { 0, 2, 3, 0, 2 }, 
         new List<int> { 1, 1, 5, 1, 3 }, 
         new List<int> { 2, 2, 4, 2, 2 }, 
@@ -298,7 +298,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 4, 2, 1, 4 }, 
         new List<int> { 2, 4, 2, 2, 4 }}));
 
-        alchemyLevelDic.Add(20, new AlchemyLevel(GameType.rotate, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(20, new AlchemyLevel(GameType.Octagon, 3, 6, new List<List<int>> { 
         new List<int> { 0, 2, 4, 0, 2 }, 
         new List<int> { 2, 2, 3, 2, 2 }, 
         new List<int> { 1, 3, 6, 0, 0 }, 
@@ -311,7 +311,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 0, 3, 3, 2, 1 }, 
         new List<int> { 2, 1, 2, 2, 5 }}));
 
-        alchemyLevelDic.Add(21, new AlchemyLevel(GameType.normal, 2, 4, new List<List<int>> { 
+        alchemyLevelDic.Add(21, new AlchemyLevel(GameType.Rectangle, 2, 4, new List<List<int>> { 
         new List<int> { 3, 1, 1, 3, 1 }, 
         new List<int> { 1, 2, 3, 0, 1 }, 
         new List<int> { 2, 2, 3, 2, 2 }, 
@@ -324,7 +324,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 4, 1, 1, 4 }, 
         new List<int> { 2, 1, 3, 2, 1 }}));
 
-        alchemyLevelDic.Add(22, new AlchemyLevel(GameType.mirror, 2, 4, new List<List<int>> { 
+        alchemyLevelDic.Add(22, new AlchemyLevel(GameType.Hexagon, 2, 4, new List<List<int>> { 
         new List<int> { 0, 2, 2, 0, 4 }, 
         new List<int> { 2, 2, 3, 2, 4 }, 
         new List<int> { 0, 1, 2, 0, 3 }, 
@@ -337,7 +337,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 4, 3, 1, 6 }, 
         new List<int> { 2, 4, 3, 2, 6 }}));
 
-        alchemyLevelDic.Add(23, new AlchemyLevel(GameType.rotate, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(23, new AlchemyLevel(GameType.Octagon, 3, 6, new List<List<int>> { 
         new List<int> { 0, 0, 3, 2, 0 }, 
         new List<int> { 0, 4, 3, 2, 4 }, 
         new List<int> { 1, 1, 6, 2, 2 }, 
@@ -350,7 +350,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 2, 3, 1, 2 }, 
         new List<int> { 1, 4, 2, 1, 4 }}));
 
-        alchemyLevelDic.Add(24, new AlchemyLevel(GameType.normal, 2, 4, new List<List<int>> { 
+        alchemyLevelDic.Add(24, new AlchemyLevel(GameType.Rectangle, 2, 4, new List<List<int>> { 
         new List<int> { 0, 2, 1, 0, 2 }, 
         new List<int> { 1, 2, 3, 1, 2 }, 
         new List<int> { 1, 1, 1, 1, 1 }, 
@@ -363,7 +363,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 4, 3, 1, 4 }, 
         new List<int> { 2, 4, 3, 2, 4 }}));
 
-        alchemyLevelDic.Add(25, new AlchemyLevel(GameType.mirror, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(25, new AlchemyLevel(GameType.Hexagon, 3, 6, new List<List<int>> { 
         new List<int> { 0, 2, 3, 0, 2 }, 
         new List<int> { 3, 1, 2, 3, 1 }, 
         new List<int> { 2, 2, 4, 2, 2 }, 
@@ -376,7 +376,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 4, 1, 1, 4 }, 
         new List<int> { 0, 1, 1, 0, 1 }}));
 
-        alchemyLevelDic.Add(26, new AlchemyLevel(GameType.rotate, 2, 4, new List<List<int>> { 
+        alchemyLevelDic.Add(26, new AlchemyLevel(GameType.Octagon, 2, 4, new List<List<int>> { 
         new List<int> { 1, 2, 3, 1, 2 }, 
         new List<int> { 3, 2, 1, 3, 2 }, 
         new List<int> { 0, 3, 2, 0, 3 }, 
@@ -389,7 +389,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 3, 6, 0, 4 }, 
         new List<int> { 1, 5, 2, 1, 5 }}));
 
-        alchemyLevelDic.Add(27, new AlchemyLevel(GameType.normal, 2, 4, new List<List<int>> { 
+        alchemyLevelDic.Add(27, new AlchemyLevel(GameType.Rectangle, 2, 4, new List<List<int>> { 
         new List<int> { 0, 1, 3, 0, 1 }, 
         new List<int> { 1, 2, 3, 1, 2 }, 
         new List<int> { 2, 2, 1, 2, 2 }, 
@@ -402,7 +402,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 4, 2, 1, 4 }, 
         new List<int> { 2, 4, 1, 2, 4 }}));
 
-        alchemyLevelDic.Add(28, new AlchemyLevel(GameType.mirror, 2, 4, new List<List<int>> { 
+        alchemyLevelDic.Add(28, new AlchemyLevel(GameType.Hexagon, 2, 4, new List<List<int>> { 
         new List<int> { 0, 2, 3, 0, 2 }, 
         new List<int> { 1, 1, 4, 0, 5 }, 
         new List<int> { 2, 2, 3, 2, 2 }, 
@@ -415,7 +415,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 4, 3, 1, 4 }, 
         new List<int> { 2, 4, 3, 2, 4 }}));
 
-        alchemyLevelDic.Add(29, new AlchemyLevel(GameType.rotate, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(29, new AlchemyLevel(GameType.Octagon, 3, 6, new List<List<int>> { 
         new List<int> { 3, 0, 3, 2, 1 }, 
         new List<int> { 2, 3, 4, 2, 3 }, 
         new List<int> { 2, 0, 2, 2, 0 }, 
@@ -428,7 +428,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 3, 5, 1, 0, 2 }, 
         new List<int> { 2, 4, 4, 2, 4 }}));
 
-        alchemyLevelDic.Add(30, new AlchemyLevel(GameType.normal, 2, 4, new List<List<int>> { 
+        alchemyLevelDic.Add(30, new AlchemyLevel(GameType.Rectangle, 2, 4, new List<List<int>> { 
         new List<int> { 0, 2, 2, 0, 2 }, 
         new List<int> { 1, 2, 4, 1, 5 }, 
         new List<int> { 2, 2, 2, 2, 2 }, 
@@ -441,7 +441,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 4, 3, 1, 4 }, 
         new List<int> { 2, 4, 1, 2, 4 }}));
 
-        alchemyLevelDic.Add(31, new AlchemyLevel(GameType.mirror, 2, 4, new List<List<int>> { 
+        alchemyLevelDic.Add(31, new AlchemyLevel(GameType.Hexagon, 2, 4, new List<List<int>> { 
         new List<int> { 0, 2, 3, 0, 0 }, 
         new List<int> { 1, 2, 4, 2, 2 }, 
         new List<int> { 2, 2, 3, 2, 0 }, 
@@ -454,7 +454,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 4, 2, 1, 2 }, 
         new List<int> { 3, 4, 2, 3, 2 }}));
 
-        alchemyLevelDic.Add(32, new AlchemyLevel(GameType.rotate, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(32, new AlchemyLevel(GameType.Octagon, 3, 6, new List<List<int>> { 
         new List<int> { 3, 0, 2, 3, 0 }, 
         new List<int> { 2, 5, 1, 2, 5 }, 
         new List<int> { 2, 1, 4, 2, 1 }, 
@@ -467,7 +467,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 2, 4, 2, 2, 4 }, 
         new List<int> { 2, 2, 5, 3, 5 }}));
 
-        alchemyLevelDic.Add(33, new AlchemyLevel(GameType.normal, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(33, new AlchemyLevel(GameType.Rectangle, 3, 6, new List<List<int>> { 
         new List<int> { 0, 2, 2, 0, 2 }, 
         new List<int> { 0, 1, 1, 0, 1 }, 
         new List<int> { 2, 2, 2, 2, 2 }, 
@@ -480,7 +480,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 4, 3, 1, 4 }, 
         new List<int> { 2, 4, 2, 1, 0 }}));
 
-        alchemyLevelDic.Add(34, new AlchemyLevel(GameType.mirror, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(34, new AlchemyLevel(GameType.Hexagon, 3, 6, new List<List<int>> { 
         new List<int> { 0, 0, 1, 3, 3 }, 
         new List<int> { 1, 0, 3, 1, 0 }, 
         new List<int> { 2, 4, 1, 1, 1 }, 
@@ -493,7 +493,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 2, 4, 2, 0 }, 
         new List<int> { 2, 2, 4, 2, 2 }}));
 
-        alchemyLevelDic.Add(35, new AlchemyLevel(GameType.rotate, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(35, new AlchemyLevel(GameType.Octagon, 3, 6, new List<List<int>> { 
         new List<int> { 2, 2, 5, 2, 2 }, 
         new List<int> { 4, 2, 4, 4, 2 }, 
         new List<int> { 3, 3, 4, 3, 3 }, 
@@ -506,7 +506,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 3, 2, 1, 3 }, 
         new List<int> { 3, 2, 4, 2, 3 }}));
 
-        alchemyLevelDic.Add(36, new AlchemyLevel(GameType.normal, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(36, new AlchemyLevel(GameType.Rectangle, 3, 6, new List<List<int>> { 
         new List<int> { 0, 2, 1, 2, 2 }, 
         new List<int> { 1, 2, 3, 3, 2 }, 
         new List<int> { 2, 2, 3, 4, 2 }, 
@@ -519,7 +519,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 4, 3, 3, 4 }, 
         new List<int> { 2, 4, 3, 4, 4 }}));
 
-        alchemyLevelDic.Add(37, new AlchemyLevel(GameType.mirror, 2, 4, new List<List<int>> { 
+        alchemyLevelDic.Add(37, new AlchemyLevel(GameType.Hexagon, 2, 4, new List<List<int>> { 
         new List<int> { 0, 0, 2, 2, 2 }, 
         new List<int> { 1, 0, 5, 3, 2 }, 
         new List<int> { 2, 0, 2, 4, 2 }, 
@@ -532,7 +532,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 2, 4, 1, 4 }, 
         new List<int> { 2, 3, 3, 4, 5 }}));
 
-        alchemyLevelDic.Add(38, new AlchemyLevel(GameType.rotate, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(38, new AlchemyLevel(GameType.Octagon, 3, 6, new List<List<int>> { 
         new List<int> { 2, 2, 5, 3, 3 }, 
         new List<int> { 1, 5, 2, 1, 5 }, 
         new List<int> { 3, 3, 6, 1, 1 }, 
@@ -545,7 +545,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 2, 5, 2, 2, 5 }, 
         new List<int> { 3, 4, 3, 3, 4 }}));
 
-        alchemyLevelDic.Add(39, new AlchemyLevel(GameType.normal, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(39, new AlchemyLevel(GameType.Rectangle, 3, 6, new List<List<int>> { 
         new List<int> { 2, 1, 2, 0, 4 }, 
         new List<int> { 1, 2, 2, 1, 2 }, 
         new List<int> { 2, 2, 3, 0, 5 }, 
@@ -559,8 +559,8 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 2, 4, 2, 2, 4 }}));
 
         // This is the only level with the targets 4 and 8, still with the second at double the
-        // first. Key 40 % 3 = 1 keeps it in mirror mode.
-        alchemyLevelDic.Add(40, new AlchemyLevel(GameType.mirror, 4, 8, new List<List<int>> { 
+        // first. Key 40 % 3 = 1 keeps it on the Hexagon board.
+        alchemyLevelDic.Add(40, new AlchemyLevel(GameType.Hexagon, 4, 8, new List<List<int>> { 
         new List<int> { 2, 2, 3, 4, 4 }, 
         new List<int> { 3, 2, 3, 3, 2 }, 
         new List<int> { 4, 2, 3, 3, 4 }, 
@@ -573,9 +573,9 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 2, 2, 1, 2 }, 
         new List<int> { 4, 4, 1, 2, 2 }}));
 
-        // After the 4 and 8 level, the targets go back to 3 and 6. The mode stays on the modulo-3
-        // pattern, 41 % 3 = 2 giving rotate.
-        alchemyLevelDic.Add(41, new AlchemyLevel(GameType.rotate, 3, 6, new List<List<int>> { 
+        // After the 4 and 8 level, the targets go back to 3 and 6. The board stays on the modulo-3
+        // pattern, 41 % 3 = 2 giving Octagon.
+        alchemyLevelDic.Add(41, new AlchemyLevel(GameType.Octagon, 3, 6, new List<List<int>> { 
         new List<int> { 2, 2, 5, 4, 2 }, 
         new List<int> { 3, 1, 3, 2, 0 }, 
         new List<int> { 3, 3, 5, 2, 4 }, 
@@ -588,7 +588,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 2, 3, 3, 4, 3 }, 
         new List<int> { 4, 3, 1, 1, 4 }}));
 
-        alchemyLevelDic.Add(42, new AlchemyLevel(GameType.normal, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(42, new AlchemyLevel(GameType.Rectangle, 3, 6, new List<List<int>> { 
         new List<int> { 1, 0, 1, 1, 2 }, 
         new List<int> { 3, 2, 1, 2, 1 }, 
         new List<int> { 2, 0, 3, 2, 2 }, 
@@ -601,7 +601,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 3, 4, 1, 3, 6 }, 
         new List<int> { 3, 0, 1, 3, 2 }}));
 
-        alchemyLevelDic.Add(43, new AlchemyLevel(GameType.mirror, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(43, new AlchemyLevel(GameType.Hexagon, 3, 6, new List<List<int>> { 
         new List<int> { 2, 2, 2, 2, 0 }, 
         new List<int> { 2, 1, 1, 1, 3 }, 
         new List<int> { 4, 5, 2, 4, 3 }, 
@@ -614,7 +614,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 3, 4, 4, 3, 2 }, 
         new List<int> { 3, 5, 2, 3, 3 }}));
 
-        alchemyLevelDic.Add(44, new AlchemyLevel(GameType.rotate, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(44, new AlchemyLevel(GameType.Octagon, 3, 6, new List<List<int>> { 
         new List<int> { 0, 2, 2, 0, 2 }, 
         new List<int> { 1, 3, 5, 0, 4 }, 
         new List<int> { 1, 5, 4, 1, 5 }, 
@@ -627,7 +627,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 6, 2, 1, 6 }, 
         new List<int> { 0, 3, 2, 0, 3 }}));
 
-        alchemyLevelDic.Add(45, new AlchemyLevel(GameType.normal, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(45, new AlchemyLevel(GameType.Rectangle, 3, 6, new List<List<int>> { 
         new List<int> { 0, 2, 1, 0, 2 }, 
         new List<int> { 1, 2, 4, 1, 4 }, 
         new List<int> { 1, 1, 3, 1, 1 }, 
@@ -640,7 +640,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 1, 4, 3, 1, 2 }, 
         new List<int> { 2, 4, 1, 2, 4 }}));
 
-        alchemyLevelDic.Add(46, new AlchemyLevel(GameType.mirror, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(46, new AlchemyLevel(GameType.Hexagon, 3, 6, new List<List<int>> { 
         new List<int> { 2, 2, 3, 2, 2 }, 
         new List<int> { 3, 2, 4, 1, 3 }, 
         new List<int> { 3, 1, 3, 3, 1 }, 
@@ -653,7 +653,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 3, 4, 1, 3, 2 }, 
         new List<int> { 1, 0, 1, 1, 0 }}));
 
-        alchemyLevelDic.Add(47, new AlchemyLevel(GameType.rotate, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(47, new AlchemyLevel(GameType.Octagon, 3, 6, new List<List<int>> { 
         new List<int> { 0, 2, 3, 0, 0 }, 
         new List<int> { 2, 0, 2, 2, 0 }, 
         new List<int> { 1, 3, 4, 4, 0 }, 
@@ -666,7 +666,7 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 4, 4, 1, 4, 4 }, 
         new List<int> { 1, 2, 3, 1, 2 }}));
 
-        alchemyLevelDic.Add(48, new AlchemyLevel(GameType.normal, 3, 6, new List<List<int>> { 
+        alchemyLevelDic.Add(48, new AlchemyLevel(GameType.Rectangle, 3, 6, new List<List<int>> { 
         new List<int> { 2, 2, 2, 2, 2 }, 
         new List<int> { 3, 2, 4, 1, 1 }, 
         new List<int> { 4, 2, 2, 4, 2 }, 
@@ -679,9 +679,9 @@ public class Alchemy011AtomPackage : AlchemyLevelPackage
         new List<int> { 3, 4, 2, 3, 4 }, 
         new List<int> { 4, 4, 1, 4, 1 }}));
 
-        // This is the last key, 49. It gives 49 % 3 = 1, so it uses mirror mode. A level added
-        // after it would take key 50, and with the same pattern 50 % 3 = 2 would be rotate.
-        alchemyLevelDic.Add(49, new AlchemyLevel(GameType.mirror, 3, 6, new List<List<int>> { 
+        // This is the last key, 49. It gives 49 % 3 = 1, so it uses the Hexagon board. A level added
+        // after it would take key 50, and with the same pattern 50 % 3 = 2 would be Octagon.
+        alchemyLevelDic.Add(49, new AlchemyLevel(GameType.Hexagon, 3, 6, new List<List<int>> { 
         new List<int> { 0, 2, 2, 0, 2 }, 
         new List<int> { 1, 2, 3, 1, 2 }, 
         new List<int> { 2, 2, 3, 2, 2 }, 

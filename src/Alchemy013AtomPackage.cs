@@ -39,13 +39,13 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		// Level indices run 0 to 49 with no gaps and double as the dictionary keys. Each must
 		// appear once, since a repeated key throws.
 		levelIndex = 0;
-		// The hint mode follows levelIndex % 3: 0 gives RemainBlockHint, 1 gives EliminateAllHint
-		// and 2 gives NoHint. For example, level 22 gives 22 % 3 = 1, EliminateAllHint, and level
-		// 48 gives 0, RemainBlockHint.
-		type = GameType.RemainBlockHint;
-		// There are only two board sizes in this pack, 3 by 6 and 4 by 8, so length is always
-		// twice width. Size does not follow the hint cycle: levels 0 and 3 share a mode but differ
-		// in size.
+		// The board follows levelIndex % 3: 0 gives Rectangle, 1 gives Hexagon
+		// and 2 gives Octagon. For example, level 22 gives 22 % 3 = 1, Hexagon, and level
+		// 48 gives 0, Rectangle.
+		type = GameType.Rectangle;
+		// There are only two move-count pairs in this pack, 3 and 6 and 4 and 8, so length is always
+		// twice width. The pair does not follow the board cycle: levels 0 and 3 share a board but differ
+		// in pair.
 		width = 3;
 		length = 6;
 		// Assigning a new list, rather than clearing the previous one, keeps the lists already
@@ -71,9 +71,9 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		// thirteen-row list.
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
-		// Level 1: 1 % 3 = 1 gives EliminateAllHint, here on the larger 4 by 8 board.
+		// Level 1: 1 % 3 = 1 gives Hexagon, here with the move counts 4 and 8.
 		levelIndex = 1;
-		type = GameType.EliminateAllHint;
+		type = GameType.Hexagon;
 		width = 4;
 		length = 8;
 		matrix = new List<List<int>>();
@@ -92,9 +92,9 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 3, 3, 3, 3, 3 });
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
-		// Level 2 closes the first round of the cycle: 2 % 3 = 2 gives NoHint.
+		// Level 2 closes the first round of the cycle: 2 % 3 = 2 gives Octagon.
 		levelIndex = 2;
-		type = GameType.NoHint;
+		type = GameType.Octagon;
 		width = 3;
 		length = 6;
 		matrix = new List<List<int>>();
@@ -113,10 +113,10 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 2, 1, 1, 2, 1 });
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
-		// Level 3 starts the second round: 3 % 3 = 0 gives RemainBlockHint again, this time on the
-		// 4 by 8 board instead of the 3 by 6 one used by level 0.
+		// Level 3 starts the second round: 3 % 3 = 0 gives Rectangle again, this time with the
+		// move counts 4 and 8 instead of the 3 and 6 used by level 0.
 		levelIndex = 3;
-		type = GameType.RemainBlockHint;
+		type = GameType.Rectangle;
 		width = 4;
 		length = 8;
 		matrix = new List<List<int>>();
@@ -136,7 +136,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 4;
-		type = GameType.EliminateAllHint;
+		type = GameType.Hexagon;
 		width = 3;
 		length = 6;
 		matrix = new List<List<int>>();
@@ -156,7 +156,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 5;
-		type = GameType.NoHint;
+		type = GameType.Octagon;
 		width = 3;
 		length = 6;
 		matrix = new List<List<int>>();
@@ -176,7 +176,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 6;
-		type = GameType.RemainBlockHint;
+		type = GameType.Rectangle;
 		width = 4;
 		length = 8;
 		matrix = new List<List<int>>();
@@ -196,7 +196,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 7;
-		type = GameType.EliminateAllHint;
+		type = GameType.Hexagon;
 		width = 3;
 		length = 6;
 		matrix = new List<List<int>>();
@@ -216,7 +216,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 8;
-		type = GameType.NoHint;
+		type = GameType.Octagon;
 		width = 4;
 		length = 8;
 		matrix = new List<List<int>>();
@@ -236,7 +236,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 9;
-		type = GameType.RemainBlockHint;
+		type = GameType.Rectangle;
 		width = 3;
 		length = 6;
 		matrix = new List<List<int>>();
@@ -256,7 +256,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 10;
-		type = GameType.EliminateAllHint;
+		type = GameType.Hexagon;
 		width = 3;
 		length = 6;
 		matrix = new List<List<int>>();
@@ -275,10 +275,10 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 2, 5, 1, 2, 5 });
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
-		// Level 11: 11 % 3 = 2 gives NoHint. This and level 12 are two consecutive 4 by 8 levels
+		// Level 11: 11 % 3 = 2 gives Octagon. This and level 12 are two consecutive 4 and 8 levels
 		// that start different rounds of the cycle.
 		levelIndex = 11;
-		type = GameType.NoHint;
+		type = GameType.Octagon;
 		width = 4;
 		length = 8;
 		matrix = new List<List<int>>();
@@ -297,10 +297,10 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 4, 8, 1, 4, 2 });
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
-		// Level 12: 12 % 3 = 0 gives RemainBlockHint, keeping the 4 by 8 size of the level before
+		// Level 12: 12 % 3 = 0 gives Rectangle, keeping the 4 and 8 of the level before
 		// it.
 		levelIndex = 12;
-		type = GameType.RemainBlockHint;
+		type = GameType.Rectangle;
 		width = 4;
 		length = 8;
 		matrix = new List<List<int>>();
@@ -320,7 +320,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 13;
-		type = GameType.EliminateAllHint;
+		type = GameType.Hexagon;
 		width = 4;
 		length = 8;
 		matrix = new List<List<int>>();
@@ -340,7 +340,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 14;
-		type = GameType.NoHint;
+		type = GameType.Octagon;
 		width = 3;
 		length = 6;
 		matrix = new List<List<int>>();
@@ -360,7 +360,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 15;
-		type = GameType.RemainBlockHint;
+		type = GameType.Rectangle;
 		width = 3;
 		length = 6;
 		matrix = new List<List<int>>();
@@ -380,7 +380,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 16;
-		type = GameType.EliminateAllHint;
+		type = GameType.Hexagon;
 		width = 3;
 		length = 6;
 		matrix = new List<List<int>>();
@@ -400,7 +400,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 17;
-		type = GameType.NoHint;
+		type = GameType.Octagon;
 		width = 4;
 		length = 8;
 		matrix = new List<List<int>>();
@@ -420,7 +420,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 18;
-		type = GameType.RemainBlockHint;
+		type = GameType.Rectangle;
 		width = 3;
 		length = 6;
 		matrix = new List<List<int>>();
@@ -440,7 +440,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 19;
-		type = GameType.EliminateAllHint;
+		type = GameType.Hexagon;
 		width = 4;
 		length = 8;
 		matrix = new List<List<int>>();
@@ -460,7 +460,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 20;
-		type = GameType.NoHint;
+		type = GameType.Octagon;
 		width = 4;
 		length = 8;
 		matrix = new List<List<int>>();
@@ -479,10 +479,10 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 2, 4, 3, 2, 4 });
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
-		// Level 21: 21 % 3 = 0 gives RemainBlockHint. From here on, long runs of 3 by 6 levels
-		// appear between the 4 by 8 ones.
+		// Level 21: 21 % 3 = 0 gives Rectangle. From here on, long runs of 3 and 6 levels
+		// appear between the 4 and 8 ones.
 		levelIndex = 21;
-		type = GameType.RemainBlockHint;
+		type = GameType.Rectangle;
 		width = 3;
 		length = 6;
 		matrix = new List<List<int>>();
@@ -502,7 +502,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 22;
-		type = GameType.EliminateAllHint;
+		type = GameType.Hexagon;
 		width = 3;
 		length = 6;
 		matrix = new List<List<int>>();
@@ -522,7 +522,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 23;
-		type = GameType.NoHint;
+		type = GameType.Octagon;
 		width = 3;
 		length = 6;
 		matrix = new List<List<int>>();
@@ -542,7 +542,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 24;
-		type = GameType.RemainBlockHint;
+		type = GameType.Rectangle;
 		width = 3;
 		length = 6;
 		matrix = new List<List<int>>();
@@ -562,7 +562,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 25;
-		type = GameType.EliminateAllHint;
+		type = GameType.Hexagon;
 		width = 3;
 		length = 6;
 		matrix = new List<List<int>>();
@@ -582,7 +582,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 26;
-		type = GameType.NoHint;
+		type = GameType.Octagon;
 		width = 3;
 		length = 6;
 		matrix = new List<List<int>>();
@@ -602,7 +602,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 27;
-		type = GameType.RemainBlockHint;
+		type = GameType.Rectangle;
 		width = 3;
 		length = 6;
 		matrix = new List<List<int>>();
@@ -622,7 +622,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 28;
-		type = GameType.EliminateAllHint;
+		type = GameType.Hexagon;
 		width = 3;
 		length = 6;
 		matrix = new List<List<int>>();
@@ -642,7 +642,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 29;
-		type = GameType.NoHint;
+		type = GameType.Octagon;
 		width = 3;
 		length = 6;
 		matrix = new List<List<int>>();
@@ -662,7 +662,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 30;
-		type = GameType.RemainBlockHint;
+		type = GameType.Rectangle;
 		width = 3;
 		length = 6;
 		matrix = new List<List<int>>();
@@ -682,7 +682,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 31;
-		type = GameType.EliminateAllHint;
+		type = GameType.Hexagon;
 		width = 4;
 		length = 8;
 		matrix = new List<List<int>>();
@@ -702,7 +702,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 32;
-		type = GameType.NoHint;
+		type = GameType.Octagon;
 		width = 3;
 		length = 6;
 		matrix = new List<List<int>>();
@@ -722,7 +722,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 33;
-		type = GameType.RemainBlockHint;
+		type = GameType.Rectangle;
 		width = 4;
 		length = 8;
 		matrix = new List<List<int>>();
@@ -742,7 +742,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 34;
-		type = GameType.EliminateAllHint;
+		type = GameType.Hexagon;
 		width = 4;
 		length = 8;
 		matrix = new List<List<int>>();
@@ -762,7 +762,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 35;
-		type = GameType.NoHint;
+		type = GameType.Octagon;
 		width = 4;
 		length = 8;
 		matrix = new List<List<int>>();
@@ -782,7 +782,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 36;
-		type = GameType.RemainBlockHint;
+		type = GameType.Rectangle;
 		width = 4;
 		length = 8;
 		matrix = new List<List<int>>();
@@ -802,7 +802,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 37;
-		type = GameType.EliminateAllHint;
+		type = GameType.Hexagon;
 		width = 3;
 		length = 6;
 		matrix = new List<List<int>>();
@@ -822,7 +822,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 38;
-		type = GameType.NoHint;
+		type = GameType.Octagon;
 		width = 4;
 		length = 8;
 		matrix = new List<List<int>>();
@@ -842,7 +842,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 39;
-		type = GameType.RemainBlockHint;
+		type = GameType.Rectangle;
 		width = 3;
 		length = 6;
 		matrix = new List<List<int>>();
@@ -862,7 +862,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 40;
-		type = GameType.EliminateAllHint;
+		type = GameType.Hexagon;
 		width = 3;
 		length = 6;
 		matrix = new List<List<int>>();
@@ -882,7 +882,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 41;
-		type = GameType.NoHint;
+		type = GameType.Octagon;
 		width = 4;
 		length = 8;
 		matrix = new List<List<int>>();
@@ -902,7 +902,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 42;
-		type = GameType.RemainBlockHint;
+		type = GameType.Rectangle;
 		width = 3;
 		length = 6;
 		matrix = new List<List<int>>();
@@ -922,7 +922,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 43;
-		type = GameType.EliminateAllHint;
+		type = GameType.Hexagon;
 		width = 3;
 		length = 6;
 		matrix = new List<List<int>>();
@@ -942,7 +942,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 44;
-		type = GameType.NoHint;
+		type = GameType.Octagon;
 		width = 3;
 		length = 6;
 		matrix = new List<List<int>>();
@@ -962,7 +962,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 45;
-		type = GameType.RemainBlockHint;
+		type = GameType.Rectangle;
 		width = 3;
 		length = 6;
 		matrix = new List<List<int>>();
@@ -982,7 +982,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 46;
-		type = GameType.EliminateAllHint;
+		type = GameType.Hexagon;
 		width = 4;
 		length = 8;
 		matrix = new List<List<int>>();
@@ -1002,7 +1002,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 47;
-		type = GameType.NoHint;
+		type = GameType.Octagon;
 		width = 3;
 		length = 6;
 		matrix = new List<List<int>>();
@@ -1022,7 +1022,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 48;
-		type = GameType.RemainBlockHint;
+		type = GameType.Rectangle;
 		width = 3;
 		length = 6;
 		matrix = new List<List<int>>();
@@ -1042,10 +1042,10 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		// This is the last level, so the dictionary ends with 50 entries keyed 0 to 49. A level
-		// added after it would take key 50, and continuing the cycle would give NoHint, since 50 %
+		// added after it would take key 50, and continuing the cycle would give Octagon, since 50 %
 		// 3 = 2.
 		levelIndex = 49;
-		type = GameType.EliminateAllHint;
+		type = GameType.Hexagon;
 		width = 3;
 		length = 6;
 		matrix = new List<List<int>>();

@@ -29,14 +29,14 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				// the level data changes what it runs alongside.
 				this.loadBestMoveList ();
 
-				// The game mode follows the key modulo 3. A remainder of 0 gives NORMAL, 1 gives
-				// TIME_TRIAL and 2 gives TAPPY. For example, 47 mod 3 = 2, so level 47 is TAPPY.
+				// The board follows the key modulo 3. A remainder of 0 gives Rectangle, 1 gives
+				// Hexagon and 2 gives Octagon. For example, 47 mod 3 = 2, so level 47 is Octagon.
 				// Every key in the pack keeps this cycle. In each settings pair the second number
 				// is twice the first: 3 goes with 6 and 4 goes with 8. Each row holds five ints.
 				// Across the whole pack they stay between 0 and 7, and the middle value of a row
 				// is never below 1.
 				alchemyLevelDic.Add (0,
-						new AlchemyLevel (GameType.NORMAL, 3, 6, new List<List<int>> () {
+						new AlchemyLevel (GameType.Rectangle, 3, 6, new List<List<int>> () {
 								new List<int>(){ 3, 1, 1, 1, 0 },
 										new List<int>(){ 3, 2, 2, 3, 0 },
 										new List<int>(){ 3, 3, 3, 3, 1 },
@@ -54,10 +54,10 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 						})
 				);
 
-				// Key 1, so 1 mod 3 = 1 gives TIME_TRIAL. This level takes the 4 and 8 pair. The
-				// first NORMAL and TAPPY levels show that the pair is not tied to the mode.
+				// Key 1, so 1 mod 3 = 1 gives Hexagon. This level takes the 4 and 8 pair. The
+				// first Rectangle and Octagon levels show that the pair is not tied to the board.
 				alchemyLevelDic.Add (1,
-						new AlchemyLevel (GameType.TIME_TRIAL, 4, 8, new List<List<int>> () {
+						new AlchemyLevel (GameType.Hexagon, 4, 8, new List<List<int>> () {
 								new List<int>(){ 3, 2, 2, 3, 2 },
 										new List<int>(){ 2, 2, 4, 2, 2 },
 										new List<int>(){ 1, 1, 6, 2, 3 },
@@ -75,10 +75,10 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 						})
 				);
 
-				// Key 2 gives TAPPY and completes the first cycle of three modes. Key 3 starts the
-				// next cycle with NORMAL.
+				// Key 2 gives Octagon and completes the first cycle of three boards. Key 3 starts the
+				// next cycle with Rectangle.
 				alchemyLevelDic.Add (2,
-						new AlchemyLevel (GameType.TAPPY, 4, 8, new List<List<int>> () {
+						new AlchemyLevel (GameType.Octagon, 4, 8, new List<List<int>> () {
 								new List<int>(){ 1, 5, 2, 1, 5 },
 										new List<int>(){ 1, 4, 3, 1, 4 },
 										new List<int>(){ 1, 3, 3, 1, 3 },
@@ -100,7 +100,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				// }. Rows such as { 1, 5, 2, 2, 2 } break that pattern, so no row should be
 				// assumed to repeat.
 				alchemyLevelDic.Add (3,
-						new AlchemyLevel (GameType.NORMAL, 3, 6, new List<List<int>> () {
+						new AlchemyLevel (GameType.Rectangle, 3, 6, new List<List<int>> () {
 								new List<int>(){ 1, 4, 2, 1, 4 },
 										new List<int>(){ 1, 5, 2, 2, 2 },
 										new List<int>(){ 2, 5, 2, 4, 0 },
@@ -119,7 +119,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (4,
-						new AlchemyLevel (GameType.TIME_TRIAL, 4, 8, new List<List<int>> () {
+						new AlchemyLevel (GameType.Hexagon, 4, 8, new List<List<int>> () {
 								new List<int>(){ 1, 1, 2, 1, 1 },
 										new List<int>(){ 2, 1, 2, 2, 1 },
 										new List<int>(){ 2, 2, 4, 2, 2 },
@@ -138,7 +138,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (5,
-						new AlchemyLevel (GameType.TAPPY, 4, 8, new List<List<int>> () {
+						new AlchemyLevel (GameType.Octagon, 4, 8, new List<List<int>> () {
 								new List<int>(){ 5, 4, 1, 2, 1 },
 										new List<int>(){ 5, 3, 3, 3, 5 },
 										new List<int>(){ 4, 3, 2, 4, 5 },
@@ -157,7 +157,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (6,
-						new AlchemyLevel (GameType.NORMAL, 3, 6, new List<List<int>> () {
+						new AlchemyLevel (GameType.Rectangle, 3, 6, new List<List<int>> () {
 								new List<int>(){ 2, 3, 3, 2, 3 },
 										new List<int>(){ 2, 4, 3, 2, 4 },
 										new List<int>(){ 2, 5, 2, 2, 5 },
@@ -176,7 +176,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (7,
-						new AlchemyLevel (GameType.TIME_TRIAL, 4, 8, new List<List<int>> () {
+						new AlchemyLevel (GameType.Hexagon, 4, 8, new List<List<int>> () {
 								new List<int>(){ 1, 0, 1, 1, 0 },
 										new List<int>(){ 1, 1, 3, 1, 1 },
 										new List<int>(){ 0, 2, 3, 2, 3 },
@@ -195,7 +195,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (8,
-						new AlchemyLevel (GameType.TAPPY, 4, 8, new List<List<int>> () {
+						new AlchemyLevel (GameType.Octagon, 4, 8, new List<List<int>> () {
 								new List<int>(){ 1, 0, 1, 1, 6 },
 										new List<int>(){ 2, 0, 3, 2, 2 },
 										new List<int>(){ 2, 1, 3, 2, 3 },
@@ -214,7 +214,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (9,
-						new AlchemyLevel (GameType.NORMAL, 3, 6, new List<List<int>> () {
+						new AlchemyLevel (GameType.Rectangle, 3, 6, new List<List<int>> () {
 								new List<int>(){ 3, 2, 2, 3, 2 },
 										new List<int>(){ 3, 1, 2, 3, 1 },
 										new List<int>(){ 4, 1, 2, 4, 1 },
@@ -232,10 +232,10 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 						})
 				);
 
-				// A TIME_TRIAL level with the 3 and 6 pair. Level 1 used 4 and 8 in the same mode,
-				// so the settings are chosen per level, not per mode.
+				// A Hexagon level with the 3 and 6 pair. Level 1 used 4 and 8 on the same board,
+				// so the settings are chosen per level, not per board.
 				alchemyLevelDic.Add (10,
-						new AlchemyLevel (GameType.TIME_TRIAL, 3, 6, new List<List<int>> () {
+						new AlchemyLevel (GameType.Hexagon, 3, 6, new List<List<int>> () {
 								new List<int>(){ 3, 0, 1, 3, 0 },
 										new List<int>(){ 2, 1, 3, 2, 1 },
 										new List<int>(){ 1, 1, 3, 1, 1 },
@@ -254,7 +254,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (11,
-						new AlchemyLevel (GameType.TAPPY, 3, 6, new List<List<int>> () {
+						new AlchemyLevel (GameType.Octagon, 3, 6, new List<List<int>> () {
 								new List<int>(){ 1, 2, 1, 1, 2 },
 										new List<int>(){ 1, 3, 2, 1, 3 },
 										new List<int>(){ 2, 4, 3, 2, 4 },
@@ -272,10 +272,10 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 						})
 				);
 
-				// A NORMAL level with the 4 and 8 pair, while level 0 in the same mode used 3 and
-				// 6. Both pairs appear in every mode across the pack.
+				// A Rectangle level with the 4 and 8 pair, while level 0 on the same board used 3 and
+				// 6. Both pairs appear on every board across the pack.
 				alchemyLevelDic.Add (12,
-						new AlchemyLevel (GameType.NORMAL, 4, 8, new List<List<int>> () {
+						new AlchemyLevel (GameType.Rectangle, 4, 8, new List<List<int>> () {
 								new List<int>(){ 2, 3, 3, 2, 1 },
 										new List<int>(){ 2, 4, 3, 2, 2 },
 										new List<int>(){ 2, 5, 4, 3, 1 },
@@ -294,7 +294,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (13,
-						new AlchemyLevel (GameType.TIME_TRIAL, 3, 6, new List<List<int>> () {
+						new AlchemyLevel (GameType.Hexagon, 3, 6, new List<List<int>> () {
 								new List<int>(){ 1, 3, 2, 5, 3 },
 										new List<int>(){ 1, 2, 2, 1, 2 },
 										new List<int>(){ 2, 3, 4, 4, 2 },
@@ -313,7 +313,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (14,
-						new AlchemyLevel (GameType.TAPPY, 3, 6, new List<List<int>> () {
+						new AlchemyLevel (GameType.Octagon, 3, 6, new List<List<int>> () {
 								new List<int>(){ 5, 2, 1, 1, 6 },
 										new List<int>(){ 5, 3, 2, 4, 2 },
 										new List<int>(){ 4, 3, 2, 4, 3 },
@@ -332,7 +332,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (15,
-						new AlchemyLevel (GameType.NORMAL, 3, 6, new List<List<int>> () {
+						new AlchemyLevel (GameType.Rectangle, 3, 6, new List<List<int>> () {
 								new List<int>(){ 1, 2, 1, 1, 2 },
 										new List<int>(){ 1, 3, 2, 1, 3 },
 										new List<int>(){ 1, 4, 2, 4, 2 },
@@ -351,7 +351,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (16,
-						new AlchemyLevel (GameType.TIME_TRIAL, 4, 8, new List<List<int>> () {
+						new AlchemyLevel (GameType.Hexagon, 4, 8, new List<List<int>> () {
 								new List<int>(){ 1, 3, 4, 1, 3 },
 										new List<int>(){ 2, 4, 6, 2, 1 },
 										new List<int>(){ 2, 3, 6, 2, 3 },
@@ -372,7 +372,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				// This level reaches 7 in the second and fifth values, as in { 1, 7, 3, 1, 7 }.
 				// Seven is the highest value found in those positions anywhere in the pack.
 				alchemyLevelDic.Add (17,
-						new AlchemyLevel (GameType.TAPPY, 3, 6, new List<List<int>> () {
+						new AlchemyLevel (GameType.Octagon, 3, 6, new List<List<int>> () {
 								new List<int>(){ 0, 6, 2, 0, 6 },
 										new List<int>(){ 1, 6, 3, 1, 6 },
 										new List<int>(){ 1, 7, 3, 1, 7 },
@@ -391,7 +391,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (18,
-						new AlchemyLevel (GameType.NORMAL, 4, 8, new List<List<int>> () {
+						new AlchemyLevel (GameType.Rectangle, 4, 8, new List<List<int>> () {
 								new List<int>(){ 4, 0, 2, 4, 0 },
 										new List<int>(){ 5, 0, 2, 2, 3 },
 										new List<int>(){ 5, 1, 2, 5, 1 },
@@ -410,7 +410,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (19,
-						new AlchemyLevel (GameType.TIME_TRIAL, 3, 6, new List<List<int>> () {
+						new AlchemyLevel (GameType.Hexagon, 3, 6, new List<List<int>> () {
 								new List<int>(){ 4, 4, 3, 4, 4 },
 										new List<int>(){ 3, 4, 2, 3, 4 },
 										new List<int>(){ 4, 5, 2, 2, 4 },
@@ -429,7 +429,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (20,
-						new AlchemyLevel (GameType.TAPPY, 4, 8, new List<List<int>> () {
+						new AlchemyLevel (GameType.Octagon, 4, 8, new List<List<int>> () {
 								new List<int>(){ 6, 3, 1, 3, 0 },
 										new List<int>(){ 5, 3, 3, 5, 3 },
 										new List<int>(){ 5, 4, 3, 3, 2 },
@@ -448,7 +448,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (21,
-						new AlchemyLevel (GameType.NORMAL, 4, 8, new List<List<int>> () {
+						new AlchemyLevel (GameType.Rectangle, 4, 8, new List<List<int>> () {
 								new List<int>(){ 1, 6, 1, 1, 3 },
 										new List<int>(){ 2, 6, 2, 1, 6 },
 										new List<int>(){ 3, 6, 2, 3, 2 },
@@ -469,7 +469,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				// The row { 0, 0, 2, 0, 0 } shows that zero is used in every position except the
 				// middle one. Here the middle value is 2.
 				alchemyLevelDic.Add (22,
-						new AlchemyLevel (GameType.TIME_TRIAL, 3, 6, new List<List<int>> () {
+						new AlchemyLevel (GameType.Hexagon, 3, 6, new List<List<int>> () {
 								new List<int>(){ 1, 2, 3, 1, 2 },
 										new List<int>(){ 1, 1, 4, 1, 1 },
 										new List<int>(){ 0, 1, 3, 0, 1 },
@@ -488,7 +488,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (23,
-						new AlchemyLevel (GameType.TAPPY, 3, 6, new List<List<int>> () {
+						new AlchemyLevel (GameType.Octagon, 3, 6, new List<List<int>> () {
 								new List<int>(){ 1, 2, 3, 1, 2 },
 										new List<int>(){ 1, 3, 3, 1, 3 },
 										new List<int>(){ 0, 3, 2, 3, 4 },
@@ -507,7 +507,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (24,
-						new AlchemyLevel (GameType.NORMAL, 3, 6, new List<List<int>> () {
+						new AlchemyLevel (GameType.Rectangle, 3, 6, new List<List<int>> () {
 								new List<int>(){ 0, 3, 2, 0, 3 },
 										new List<int>(){ 0, 4, 2, 2, 2 },
 										new List<int>(){ 1, 4, 3, 1, 4 },
@@ -526,7 +526,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (25,
-						new AlchemyLevel (GameType.TIME_TRIAL, 3, 6, new List<List<int>> () {
+						new AlchemyLevel (GameType.Hexagon, 3, 6, new List<List<int>> () {
 								new List<int>(){ 3, 2, 4, 3, 2 },
 										new List<int>(){ 3, 1, 3, 3, 1 },
 										new List<int>(){ 4, 2, 4, 2, 2 },
@@ -545,7 +545,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (26,
-						new AlchemyLevel (GameType.TAPPY, 3, 6, new List<List<int>> () {
+						new AlchemyLevel (GameType.Octagon, 3, 6, new List<List<int>> () {
 								new List<int>(){ 1, 4, 3, 1, 4 },
 										new List<int>(){ 1, 3, 2, 1, 3 },
 										new List<int>(){ 0, 4, 4, 2, 4 },
@@ -564,7 +564,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (27,
-						new AlchemyLevel (GameType.NORMAL, 4, 8, new List<List<int>> () {
+						new AlchemyLevel (GameType.Rectangle, 4, 8, new List<List<int>> () {
 								new List<int>(){ 2, 3, 3, 2, 3 },
 										new List<int>(){ 3, 3, 2, 3, 3 },
 										new List<int>(){ 3, 2, 4, 1, 5 },
@@ -583,7 +583,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (28,
-						new AlchemyLevel (GameType.TIME_TRIAL, 4, 8, new List<List<int>> () {
+						new AlchemyLevel (GameType.Hexagon, 4, 8, new List<List<int>> () {
 								new List<int>(){ 0, 3, 1, 0, 3 },
 										new List<int>(){ 0, 4, 2, 0, 4 },
 										new List<int>(){ 1, 4, 3, 1, 4 },
@@ -602,7 +602,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (29,
-						new AlchemyLevel (GameType.TAPPY, 4, 8, new List<List<int>> () {
+						new AlchemyLevel (GameType.Octagon, 4, 8, new List<List<int>> () {
 								new List<int>(){ 3, 5, 2, 2, 4 },
 										new List<int>(){ 3, 4, 3, 0, 3 },
 										new List<int>(){ 2, 4, 6, 0, 2 },
@@ -621,7 +621,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (30,
-						new AlchemyLevel (GameType.NORMAL, 3, 6, new List<List<int>> () {
+						new AlchemyLevel (GameType.Rectangle, 3, 6, new List<List<int>> () {
 								new List<int>(){ 3, 4, 1, 3, 4 },
 										new List<int>(){ 3, 3, 2, 3, 3 },
 										new List<int>(){ 4, 3, 3, 4, 3 },
@@ -640,7 +640,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (31,
-						new AlchemyLevel (GameType.TIME_TRIAL, 3, 6, new List<List<int>> () {
+						new AlchemyLevel (GameType.Hexagon, 3, 6, new List<List<int>> () {
 								new List<int>(){ 3, 6, 2, 3, 6 },
 										new List<int>(){ 4, 6, 3, 2, 5 },
 										new List<int>(){ 3, 5, 4, 2, 2 },
@@ -659,7 +659,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (32,
-						new AlchemyLevel (GameType.TAPPY, 3, 6, new List<List<int>> () {
+						new AlchemyLevel (GameType.Octagon, 3, 6, new List<List<int>> () {
 								new List<int>(){ 2, 3, 4, 2, 3 },
 										new List<int>(){ 3, 3, 6, 2, 4 },
 										new List<int>(){ 4, 4, 5, 4, 4 },
@@ -678,7 +678,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (33,
-						new AlchemyLevel (GameType.NORMAL, 3, 6, new List<List<int>> () {
+						new AlchemyLevel (GameType.Rectangle, 3, 6, new List<List<int>> () {
 								new List<int>(){ 2, 2, 2, 2, 2 },
 										new List<int>(){ 2, 3, 2, 2, 3 },
 										new List<int>(){ 2, 1, 2, 2, 1 },
@@ -697,7 +697,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (34,
-						new AlchemyLevel (GameType.TIME_TRIAL, 3, 6, new List<List<int>> () {
+						new AlchemyLevel (GameType.Hexagon, 3, 6, new List<List<int>> () {
 								new List<int>(){ 1, 5, 2, 1, 5 },
 										new List<int>(){ 0, 5, 2, 0, 2 },
 										new List<int>(){ 1, 4, 4, 2, 4 },
@@ -716,7 +716,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (35,
-						new AlchemyLevel (GameType.TAPPY, 3, 6, new List<List<int>> () {
+						new AlchemyLevel (GameType.Octagon, 3, 6, new List<List<int>> () {
 								new List<int>(){ 4, 1, 2, 4, 1 },
 										new List<int>(){ 4, 2, 4, 4, 2 },
 										new List<int>(){ 3, 3, 2, 3, 3 },
@@ -735,7 +735,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (36,
-						new AlchemyLevel (GameType.NORMAL, 3, 6, new List<List<int>> () {
+						new AlchemyLevel (GameType.Rectangle, 3, 6, new List<List<int>> () {
 								new List<int>(){ 1, 2, 2, 1, 2 },
 										new List<int>(){ 0, 2, 2, 0, 2 },
 										new List<int>(){ 0, 3, 3, 0, 3 },
@@ -754,7 +754,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (37,
-						new AlchemyLevel (GameType.TIME_TRIAL, 4, 8, new List<List<int>> () {
+						new AlchemyLevel (GameType.Hexagon, 4, 8, new List<List<int>> () {
 								new List<int>(){ 3, 6, 1, 1, 2 },
 										new List<int>(){ 2, 6, 4, 0, 6 },
 										new List<int>(){ 1, 6, 2, 0, 3 },
@@ -775,7 +775,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				// The row { 2, 4, 7, 2, 4 } holds the only middle value of 7 in the pack. Every
 				// other middle value is between 1 and 6.
 				alchemyLevelDic.Add (38,
-						new AlchemyLevel (GameType.TAPPY, 4, 8, new List<List<int>> () {
+						new AlchemyLevel (GameType.Octagon, 4, 8, new List<List<int>> () {
 								new List<int>(){ 3, 0, 1, 2, 5 },
 										new List<int>(){ 3, 1, 2, 3, 1 },
 										new List<int>(){ 2, 2, 5, 2, 2 },
@@ -794,7 +794,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (39,
-						new AlchemyLevel (GameType.NORMAL, 3, 6, new List<List<int>> () {
+						new AlchemyLevel (GameType.Rectangle, 3, 6, new List<List<int>> () {
 								new List<int>(){ 2, 3, 2, 0, 3 },
 										new List<int>(){ 1, 3, 2, 1, 3 },
 										new List<int>(){ 1, 2, 2, 1, 2 },
@@ -813,7 +813,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (40,
-						new AlchemyLevel (GameType.TIME_TRIAL, 3, 6, new List<List<int>> () {
+						new AlchemyLevel (GameType.Hexagon, 3, 6, new List<List<int>> () {
 								new List<int>(){ 0, 5, 2, 0, 5 },
 										new List<int>(){ 1, 4, 5, 1, 4 },
 										new List<int>(){ 1, 5, 3, 1, 5 },
@@ -832,7 +832,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (41,
-						new AlchemyLevel (GameType.TAPPY, 4, 8, new List<List<int>> () {
+						new AlchemyLevel (GameType.Octagon, 4, 8, new List<List<int>> () {
 								new List<int>(){ 1, 7, 2, 2, 0 },
 										new List<int>(){ 2, 6, 3, 3, 3 },
 										new List<int>(){ 1, 6, 3, 1, 6 },
@@ -851,7 +851,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (42,
-						new AlchemyLevel (GameType.NORMAL, 4, 8, new List<List<int>> () {
+						new AlchemyLevel (GameType.Rectangle, 4, 8, new List<List<int>> () {
 								new List<int>(){ 2, 1, 2, 2, 1 },
 										new List<int>(){ 1, 1, 2, 1, 1 },
 										new List<int>(){ 1, 2, 2, 1, 2 },
@@ -870,7 +870,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (43,
-						new AlchemyLevel (GameType.TIME_TRIAL, 4, 8, new List<List<int>> () {
+						new AlchemyLevel (GameType.Hexagon, 4, 8, new List<List<int>> () {
 								new List<int>(){ 4, 3, 3, 4, 3 },
 										new List<int>(){ 4, 4, 3, 4, 4 },
 										new List<int>(){ 3, 4, 4, 3, 4 },
@@ -889,7 +889,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (44,
-						new AlchemyLevel (GameType.TAPPY, 4, 8, new List<List<int>> () {
+						new AlchemyLevel (GameType.Octagon, 4, 8, new List<List<int>> () {
 								new List<int>(){ 3, 6, 3, 2, 5 },
 										new List<int>(){ 4, 6, 3, 0, 6 },
 										new List<int>(){ 4, 5, 2, 2, 3 },
@@ -908,7 +908,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (45,
-						new AlchemyLevel (GameType.NORMAL, 4, 8, new List<List<int>> () {
+						new AlchemyLevel (GameType.Rectangle, 4, 8, new List<List<int>> () {
 								new List<int>(){ 0, 7, 1, 0, 3 },
 										new List<int>(){ 1, 7, 2, 1, 7 },
 										new List<int>(){ 2, 7, 2, 2, 7 },
@@ -927,7 +927,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (46,
-						new AlchemyLevel (GameType.TIME_TRIAL, 4, 8, new List<List<int>> () {
+						new AlchemyLevel (GameType.Hexagon, 4, 8, new List<List<int>> () {
 								new List<int>(){ 1, 0, 2, 1, 1 },
 										new List<int>(){ 3, 0, 1, 2, 5 },
 										new List<int>(){ 2, 3, 3, 2, 1 },
@@ -946,7 +946,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (47,
-						new AlchemyLevel (GameType.TAPPY, 4, 8, new List<List<int>> () {
+						new AlchemyLevel (GameType.Octagon, 4, 8, new List<List<int>> () {
 								new List<int>(){ 3, 2, 2, 3, 2 },
 										new List<int>(){ 2, 2, 6, 2, 4 },
 										new List<int>(){ 3, 1, 3, 3, 1 },
@@ -965,7 +965,7 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				);
 
 				alchemyLevelDic.Add (48,
-						new AlchemyLevel (GameType.NORMAL, 3, 6, new List<List<int>> () {
+						new AlchemyLevel (GameType.Rectangle, 3, 6, new List<List<int>> () {
 								new List<int>(){ 1, 1, 2, 1, 1 },
 										new List<int>(){ 1, 2, 2, 3, 2 },
 										new List<int>(){ 1, 0, 1, 1, 0 },
@@ -986,9 +986,9 @@ public class Alchemy014AtomPackage : AlchemyLevelPackage
 				// The last key is 49, so the dictionary holds fifty levels once this line runs.
 				// Dictionary.Add throws an ArgumentException on a key that is already present. A
 				// new level therefore needs an unused key, and 50 keeps the keys without gaps.
-				// Going by the cycle above, key 50 falls on TAPPY, since 50 mod 3 = 2.
+				// Going by the cycle above, key 50 falls on Octagon, since 50 mod 3 = 2.
 				alchemyLevelDic.Add (49,
-						new AlchemyLevel (GameType.TIME_TRIAL, 3, 6, new List<List<int>> () {
+						new AlchemyLevel (GameType.Hexagon, 3, 6, new List<List<int>> () {
 								new List<int>(){ 2, 1, 2, 2, 1 },
 										new List<int>(){ 2, 2, 3, 2, 2 },
 										new List<int>(){ 3, 1, 3, 1, 4 },

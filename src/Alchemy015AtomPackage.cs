@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 /// <summary>
 /// Level pack whose whole content is set up in its constructor. Building it runs all fifty Add
-/// calls below, for keys 0 through 49. Each level gets a mode, two ints and fifteen rows of five
+/// calls below, for keys 0 through 49. Each level gets a board, two ints and fifteen rows of five
 /// ints.
 /// </summary>
 public class Alchemy015AtomPackage : AlchemyLevelPackage
@@ -27,14 +27,14 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
         loadBestMoveList();
 
         // Dictionary.Add throws ArgumentException on a key that is already present, so keys must
-        // stay unique. Lookups go by key, not by the order of these calls. Modes cycle by key: key
-        // mod 3 gives 0 for Normal, 1 for Hard and 2 for Expert. Only keys 29 and 35 break from
+        // stay unique. Lookups go by key, not by the order of these calls. Boards cycle by key: key
+        // mod 3 gives 0 for Rectangle, 1 for Hexagon and 2 for Octagon. Only keys 29 and 35 break from
         // the 4 and 8 limits. In 11 of these 15 rows the last two values repeat the first two, as
         // in { 1, 4, 1, 1, 4 }.
         alchemyLevelDic.Add(
             0,
             new AlchemyLevel(
-                GameType.Normal,
+                GameType.Rectangle,
                 4,
                 8,
                 new List<List<int>>
@@ -58,12 +58,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 1 mod 3 = 1 gives Hard, with limits 4 and 8. None of the 15 rows repeats its first two
+        // 1 mod 3 = 1 gives Hexagon, with limits 4 and 8. None of the 15 rows repeats its first two
         // values at the end.
         alchemyLevelDic.Add(
             1,
             new AlchemyLevel(
-                GameType.Hard,
+                GameType.Hexagon,
                 4,
                 8,
                 new List<List<int>>
@@ -87,12 +87,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 2 mod 3 = 2 gives Expert. Ten rows end with their first two values, and the first row
+        // 2 mod 3 = 2 gives Octagon. Ten rows end with their first two values, and the first row
         // uses 1 as its middle value.
         alchemyLevelDic.Add(
             2,
             new AlchemyLevel(
-                GameType.Expert,
+                GameType.Octagon,
                 4,
                 8,
                 new List<List<int>>
@@ -116,12 +116,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // Key 3 starts the second cycle: 3 mod 3 = 0 gives Normal. Nine of the fifteen rows repeat
+        // Key 3 starts the second cycle: 3 mod 3 = 0 gives Rectangle. Nine of the fifteen rows repeat
         // their first pair at the end.
         alchemyLevelDic.Add(
             3,
             new AlchemyLevel(
-                GameType.Normal,
+                GameType.Rectangle,
                 4,
                 8,
                 new List<List<int>>
@@ -145,12 +145,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 4 mod 3 = 1 gives Hard, yet 11 rows repeat their first two values, unlike the Hard level
+        // 4 mod 3 = 1 gives Hexagon, yet 11 rows repeat their first two values, unlike the Hexagon level
         // at key 1.
         alchemyLevelDic.Add(
             4,
             new AlchemyLevel(
-                GameType.Hard,
+                GameType.Hexagon,
                 4,
                 8,
                 new List<List<int>>
@@ -174,12 +174,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 5 mod 3 = 2 gives Expert, with limits 4 and 8. Eleven rows repeat their leading pair in
+        // 5 mod 3 = 2 gives Octagon, with limits 4 and 8. Eleven rows repeat their leading pair in
         // the last two slots.
         alchemyLevelDic.Add(
             5,
             new AlchemyLevel(
-                GameType.Expert,
+                GameType.Octagon,
                 4,
                 8,
                 new List<List<int>>
@@ -203,11 +203,11 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 6 mod 3 = 0 gives Normal. Ten rows repeat their first pair. The first three rows do not.
+        // 6 mod 3 = 0 gives Rectangle. Ten rows repeat their first pair. The first three rows do not.
         alchemyLevelDic.Add(
             6,
             new AlchemyLevel(
-                GameType.Normal,
+                GameType.Rectangle,
                 4,
                 8,
                 new List<List<int>>
@@ -231,12 +231,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 7 mod 3 = 1 gives Hard. No row repeats its first two values, though the fifth value
+        // 7 mod 3 = 1 gives Hexagon. No row repeats its first two values, though the fifth value
         // often equals the second, as in { 4, 4, 3, 2, 4 }.
         alchemyLevelDic.Add(
             7,
             new AlchemyLevel(
-                GameType.Hard,
+                GameType.Hexagon,
                 4,
                 8,
                 new List<List<int>>
@@ -260,12 +260,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 8 mod 3 = 2 gives Expert. No row repeats its first pair, though the fourth value often
+        // 8 mod 3 = 2 gives Octagon. No row repeats its first pair, though the fourth value often
         // equals the first. This level holds the value 7 in { 4, 4, 7, 2, 2 }.
         alchemyLevelDic.Add(
             8,
             new AlchemyLevel(
-                GameType.Expert,
+                GameType.Octagon,
                 4,
                 8,
                 new List<List<int>>
@@ -289,11 +289,11 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 9 mod 3 = 0 gives Normal. Eight of the 15 rows end with their first two values.
+        // 9 mod 3 = 0 gives Rectangle. Eight of the 15 rows end with their first two values.
         alchemyLevelDic.Add(
             9,
             new AlchemyLevel(
-                GameType.Normal,
+                GameType.Rectangle,
                 4,
                 8,
                 new List<List<int>>
@@ -317,12 +317,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 10 mod 3 = 1 gives Hard. Ten rows repeat their first pair, and the last four rows do
+        // 10 mod 3 = 1 gives Hexagon. Ten rows repeat their first pair, and the last four rows do
         // not.
         alchemyLevelDic.Add(
             10,
             new AlchemyLevel(
-                GameType.Hard,
+                GameType.Hexagon,
                 4,
                 8,
                 new List<List<int>>
@@ -346,12 +346,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 11 mod 3 = 2 gives Expert. Ten rows repeat their first two values, and the second value
+        // 11 mod 3 = 2 gives Octagon. Ten rows repeat their first two values, and the second value
         // reaches 7 in three rows.
         alchemyLevelDic.Add(
             11,
             new AlchemyLevel(
-                GameType.Expert,
+                GameType.Octagon,
                 4,
                 8,
                 new List<List<int>>
@@ -375,12 +375,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 12 mod 3 = 0 gives Normal. Eleven rows repeat their first pair, including the flat { 2,
+        // 12 mod 3 = 0 gives Rectangle. Eleven rows repeat their first pair, including the flat { 2,
         // 2, 2, 2, 2 }.
         alchemyLevelDic.Add(
             12,
             new AlchemyLevel(
-                GameType.Normal,
+                GameType.Rectangle,
                 4,
                 8,
                 new List<List<int>>
@@ -404,11 +404,11 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 13 mod 3 = 1 gives Hard. Seven rows repeat their first two values in the last two slots.
+        // 13 mod 3 = 1 gives Hexagon. Seven rows repeat their first two values in the last two slots.
         alchemyLevelDic.Add(
             13,
             new AlchemyLevel(
-                GameType.Hard,
+                GameType.Hexagon,
                 4,
                 8,
                 new List<List<int>>
@@ -432,12 +432,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 14 mod 3 = 2 gives Expert. None of the 15 rows repeats its first pair, and the middle
+        // 14 mod 3 = 2 gives Octagon. None of the 15 rows repeats its first pair, and the middle
         // value reaches 6 twice.
         alchemyLevelDic.Add(
             14,
             new AlchemyLevel(
-                GameType.Expert,
+                GameType.Octagon,
                 4,
                 8,
                 new List<List<int>>
@@ -461,12 +461,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 15 mod 3 = 0 gives Normal. Eleven rows repeat their first pair, and the last one is { 0,
+        // 15 mod 3 = 0 gives Rectangle. Eleven rows repeat their first pair, and the last one is { 0,
         // 1, 1, 0, 1 }.
         alchemyLevelDic.Add(
             15,
             new AlchemyLevel(
-                GameType.Normal,
+                GameType.Rectangle,
                 4,
                 8,
                 new List<List<int>>
@@ -490,12 +490,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 16 mod 3 = 1 gives Hard. Seven rows repeat their first two values, among them { 0, 0, 1,
+        // 16 mod 3 = 1 gives Hexagon. Seven rows repeat their first two values, among them { 0, 0, 1,
         // 0, 0 }.
         alchemyLevelDic.Add(
             16,
             new AlchemyLevel(
-                GameType.Hard,
+                GameType.Hexagon,
                 4,
                 8,
                 new List<List<int>>
@@ -519,12 +519,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 17 mod 3 = 2 gives Expert. Eleven rows repeat their first pair. The middle value 8 in {
+        // 17 mod 3 = 2 gives Octagon. Eleven rows repeat their first pair. The middle value 8 in {
         // 1, 3, 8, 1, 3 } is the largest anywhere in that slot.
         alchemyLevelDic.Add(
             17,
             new AlchemyLevel(
-                GameType.Expert,
+                GameType.Octagon,
                 4,
                 8,
                 new List<List<int>>
@@ -548,12 +548,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 18 mod 3 = 0 gives Normal. Eleven rows repeat their first two values, and the second
+        // 18 mod 3 = 0 gives Rectangle. Eleven rows repeat their first two values, and the second
         // value starts at 7.
         alchemyLevelDic.Add(
             18,
             new AlchemyLevel(
-                GameType.Normal,
+                GameType.Rectangle,
                 4,
                 8,
                 new List<List<int>>
@@ -577,12 +577,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 19 mod 3 = 1 gives Hard. Eight rows repeat their first pair, starting with { 2, 2, 2, 2,
+        // 19 mod 3 = 1 gives Hexagon. Eight rows repeat their first pair, starting with { 2, 2, 2, 2,
         // 2 }.
         alchemyLevelDic.Add(
             19,
             new AlchemyLevel(
-                GameType.Hard,
+                GameType.Hexagon,
                 4,
                 8,
                 new List<List<int>>
@@ -606,12 +606,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 20 mod 3 = 2 gives Expert. Eleven rows repeat their first two values, and the middle
+        // 20 mod 3 = 2 gives Octagon. Eleven rows repeat their first two values, and the middle
         // value reaches 6 once.
         alchemyLevelDic.Add(
             20,
             new AlchemyLevel(
-                GameType.Expert,
+                GameType.Octagon,
                 4,
                 8,
                 new List<List<int>>
@@ -635,12 +635,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 21 mod 3 = 0 gives Normal, yet no row repeats its first pair. The last five rows all
+        // 21 mod 3 = 0 gives Rectangle, yet no row repeats its first pair. The last five rows all
         // start with 5.
         alchemyLevelDic.Add(
             21,
             new AlchemyLevel(
-                GameType.Normal,
+                GameType.Rectangle,
                 4,
                 8,
                 new List<List<int>>
@@ -664,12 +664,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 22 mod 3 = 1 gives Hard. Nine rows repeat their first two values, and the middle value
+        // 22 mod 3 = 1 gives Hexagon. Nine rows repeat their first two values, and the middle value
         // reaches 6 twice.
         alchemyLevelDic.Add(
             22,
             new AlchemyLevel(
-                GameType.Hard,
+                GameType.Hexagon,
                 4,
                 8,
                 new List<List<int>>
@@ -693,12 +693,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 23 mod 3 = 2 gives Expert. No row repeats its first pair, and the fifth value matches
+        // 23 mod 3 = 2 gives Octagon. No row repeats its first pair, and the fifth value matches
         // the second in ten rows.
         alchemyLevelDic.Add(
             23,
             new AlchemyLevel(
-                GameType.Expert,
+                GameType.Octagon,
                 4,
                 8,
                 new List<List<int>>
@@ -722,12 +722,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 24 mod 3 = 0 gives Normal. Ten rows repeat their first two values. The first and last
+        // 24 mod 3 = 0 gives Rectangle. Ten rows repeat their first two values. The first and last
         // rows both use 1 as the middle value.
         alchemyLevelDic.Add(
             24,
             new AlchemyLevel(
-                GameType.Normal,
+                GameType.Rectangle,
                 4,
                 8,
                 new List<List<int>>
@@ -751,12 +751,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 25 mod 3 = 1 gives Hard. Eleven rows repeat their first pair, and the middle value
+        // 25 mod 3 = 1 gives Hexagon. Eleven rows repeat their first pair, and the middle value
         // reaches 6 twice.
         alchemyLevelDic.Add(
             25,
             new AlchemyLevel(
-                GameType.Hard,
+                GameType.Hexagon,
                 4,
                 8,
                 new List<List<int>>
@@ -780,12 +780,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 26 mod 3 = 2 gives Expert. Eleven rows repeat their first two values, and the last eight
+        // 26 mod 3 = 2 gives Octagon. Eleven rows repeat their first two values, and the last eight
         // rows all do.
         alchemyLevelDic.Add(
             26,
             new AlchemyLevel(
-                GameType.Expert,
+                GameType.Octagon,
                 4,
                 8,
                 new List<List<int>>
@@ -809,12 +809,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 27 mod 3 = 0 gives Normal. Eleven rows repeat their first pair. The first two rows and
+        // 27 mod 3 = 0 gives Rectangle. Eleven rows repeat their first pair. The first two rows and
         // the last row do not.
         alchemyLevelDic.Add(
             27,
             new AlchemyLevel(
-                GameType.Normal,
+                GameType.Rectangle,
                 4,
                 8,
                 new List<List<int>>
@@ -838,12 +838,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 28 mod 3 = 1 gives Hard. Eleven rows repeat their first two values, and the fifth value
+        // 28 mod 3 = 1 gives Hexagon. Eleven rows repeat their first two values, and the fifth value
         // reaches 7 once.
         alchemyLevelDic.Add(
             28,
             new AlchemyLevel(
-                GameType.Hard,
+                GameType.Hexagon,
                 4,
                 8,
                 new List<List<int>>
@@ -867,12 +867,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 29 mod 3 = 2 gives Expert. This is one of only two levels passing 3 and 6 instead of 4
+        // 29 mod 3 = 2 gives Octagon. This is one of only two levels passing 3 and 6 instead of 4
         // and 8. Twelve rows repeat their first pair, and the second value reaches 8 in four rows.
         alchemyLevelDic.Add(
             29,
             new AlchemyLevel(
-                GameType.Expert,
+                GameType.Octagon,
                 3,
                 6,
                 new List<List<int>>
@@ -896,12 +896,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 30 mod 3 = 0 gives Normal, back to limits 4 and 8. Eleven rows repeat their first two
+        // 30 mod 3 = 0 gives Rectangle, back to limits 4 and 8. Eleven rows repeat their first two
         // values.
         alchemyLevelDic.Add(
             30,
             new AlchemyLevel(
-                GameType.Normal,
+                GameType.Rectangle,
                 4,
                 8,
                 new List<List<int>>
@@ -925,12 +925,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 31 mod 3 = 1 gives Hard. No row repeats its first pair, though the fourth value equals
+        // 31 mod 3 = 1 gives Hexagon. No row repeats its first pair, though the fourth value equals
         // the first in ten rows.
         alchemyLevelDic.Add(
             31,
             new AlchemyLevel(
-                GameType.Hard,
+                GameType.Hexagon,
                 4,
                 8,
                 new List<List<int>>
@@ -954,12 +954,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 32 mod 3 = 2 gives Expert. No row repeats its first two values, and the second value
+        // 32 mod 3 = 2 gives Octagon. No row repeats its first two values, and the second value
         // reaches 8 in the last two rows.
         alchemyLevelDic.Add(
             32,
             new AlchemyLevel(
-                GameType.Expert,
+                GameType.Octagon,
                 4,
                 8,
                 new List<List<int>>
@@ -983,11 +983,11 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 33 mod 3 = 0 gives Normal. Eleven rows repeat their first pair in the last two slots.
+        // 33 mod 3 = 0 gives Rectangle. Eleven rows repeat their first pair in the last two slots.
         alchemyLevelDic.Add(
             33,
             new AlchemyLevel(
-                GameType.Normal,
+                GameType.Rectangle,
                 4,
                 8,
                 new List<List<int>>
@@ -1011,12 +1011,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 34 mod 3 = 1 gives Hard. No row repeats its first two values, though the fourth equals
+        // 34 mod 3 = 1 gives Hexagon. No row repeats its first two values, though the fourth equals
         // the first in eleven rows.
         alchemyLevelDic.Add(
             34,
             new AlchemyLevel(
-                GameType.Hard,
+                GameType.Hexagon,
                 4,
                 8,
                 new List<List<int>>
@@ -1040,12 +1040,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 35 mod 3 = 2 gives Expert. This is the second level with 3 and 6 instead of 4 and 8. No
+        // 35 mod 3 = 2 gives Octagon. This is the second level with 3 and 6 instead of 4 and 8. No
         // row repeats its first pair.
         alchemyLevelDic.Add(
             35,
             new AlchemyLevel(
-                GameType.Expert,
+                GameType.Octagon,
                 3,
                 6,
                 new List<List<int>>
@@ -1069,12 +1069,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 36 mod 3 = 0 gives Normal. Seven rows repeat their first two values, and three rows use
+        // 36 mod 3 = 0 gives Rectangle. Seven rows repeat their first two values, and three rows use
         // 1 as the middle value.
         alchemyLevelDic.Add(
             36,
             new AlchemyLevel(
-                GameType.Normal,
+                GameType.Rectangle,
                 4,
                 8,
                 new List<List<int>>
@@ -1098,12 +1098,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 37 mod 3 = 1 gives Hard. Eleven rows repeat their first pair, and the first row has 8 as
+        // 37 mod 3 = 1 gives Hexagon. Eleven rows repeat their first pair, and the first row has 8 as
         // its second value.
         alchemyLevelDic.Add(
             37,
             new AlchemyLevel(
-                GameType.Hard,
+                GameType.Hexagon,
                 4,
                 8,
                 new List<List<int>>
@@ -1127,12 +1127,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 38 mod 3 = 2 gives Expert. Ten rows repeat their first two values, and the second value
+        // 38 mod 3 = 2 gives Octagon. Ten rows repeat their first two values, and the second value
         // reaches 7 once.
         alchemyLevelDic.Add(
             38,
             new AlchemyLevel(
-                GameType.Expert,
+                GameType.Octagon,
                 4,
                 8,
                 new List<List<int>>
@@ -1156,12 +1156,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 39 mod 3 = 0 gives Normal. Ten rows repeat their first pair, and the rows ending { 2, 0
+        // 39 mod 3 = 0 gives Rectangle. Ten rows repeat their first pair, and the rows ending { 2, 0
         // } and { 0, 0 } do not.
         alchemyLevelDic.Add(
             39,
             new AlchemyLevel(
-                GameType.Normal,
+                GameType.Rectangle,
                 4,
                 8,
                 new List<List<int>>
@@ -1185,12 +1185,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 40 mod 3 = 1 gives Hard. Eleven rows repeat their first two values, the first ten of
+        // 40 mod 3 = 1 gives Hexagon. Eleven rows repeat their first two values, the first ten of
         // them in a row.
         alchemyLevelDic.Add(
             40,
             new AlchemyLevel(
-                GameType.Hard,
+                GameType.Hexagon,
                 4,
                 8,
                 new List<List<int>>
@@ -1214,12 +1214,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 41 mod 3 = 2 gives Expert. Ten rows repeat their first pair, and the middle value
+        // 41 mod 3 = 2 gives Octagon. Ten rows repeat their first pair, and the middle value
         // reaches 6 once.
         alchemyLevelDic.Add(
             41,
             new AlchemyLevel(
-                GameType.Expert,
+                GameType.Octagon,
                 4,
                 8,
                 new List<List<int>>
@@ -1243,12 +1243,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 42 mod 3 = 0 gives Normal. Eleven rows repeat their first two values, and every row from
+        // 42 mod 3 = 0 gives Rectangle. Eleven rows repeat their first two values, and every row from
         // the fifth on does so.
         alchemyLevelDic.Add(
             42,
             new AlchemyLevel(
-                GameType.Normal,
+                GameType.Rectangle,
                 4,
                 8,
                 new List<List<int>>
@@ -1272,12 +1272,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 43 mod 3 = 1 gives Hard. Eleven rows repeat their first pair, and the last row has 8 as
+        // 43 mod 3 = 1 gives Hexagon. Eleven rows repeat their first pair, and the last row has 8 as
         // its second value.
         alchemyLevelDic.Add(
             43,
             new AlchemyLevel(
-                GameType.Hard,
+                GameType.Hexagon,
                 4,
                 8,
                 new List<List<int>>
@@ -1301,12 +1301,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 44 mod 3 = 2 gives Expert. Ten rows repeat their first two values, and the first value
+        // 44 mod 3 = 2 gives Octagon. Ten rows repeat their first two values, and the first value
         // reaches 5 three times.
         alchemyLevelDic.Add(
             44,
             new AlchemyLevel(
-                GameType.Expert,
+                GameType.Octagon,
                 4,
                 8,
                 new List<List<int>>
@@ -1330,12 +1330,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 45 mod 3 = 0 gives Normal. Eight rows repeat their first pair, and the first three rows
+        // 45 mod 3 = 0 gives Rectangle. Eight rows repeat their first pair, and the first three rows
         // all have 0 as their second value.
         alchemyLevelDic.Add(
             45,
             new AlchemyLevel(
-                GameType.Normal,
+                GameType.Rectangle,
                 4,
                 8,
                 new List<List<int>>
@@ -1359,12 +1359,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 46 mod 3 = 1 gives Hard. No row repeats its first two values. Only this level uses 6 as
+        // 46 mod 3 = 1 gives Hexagon. No row repeats its first two values. Only this level uses 6 as
         // a first value, in two rows.
         alchemyLevelDic.Add(
             46,
             new AlchemyLevel(
-                GameType.Hard,
+                GameType.Hexagon,
                 4,
                 8,
                 new List<List<int>>
@@ -1388,12 +1388,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 47 mod 3 = 2 gives Expert. Eleven rows repeat their first pair, and the middle value
+        // 47 mod 3 = 2 gives Octagon. Eleven rows repeat their first pair, and the middle value
         // reaches 7 once.
         alchemyLevelDic.Add(
             47,
             new AlchemyLevel(
-                GameType.Expert,
+                GameType.Octagon,
                 4,
                 8,
                 new List<List<int>>
@@ -1417,12 +1417,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // 48 mod 3 = 0 gives Normal. No row repeats its first two values, and the middle value
+        // 48 mod 3 = 0 gives Rectangle. No row repeats its first two values, and the middle value
         // never exceeds 4.
         alchemyLevelDic.Add(
             48,
             new AlchemyLevel(
-                GameType.Normal,
+                GameType.Rectangle,
                 4,
                 8,
                 new List<List<int>>
@@ -1446,12 +1446,12 @@ public class Alchemy015AtomPackage : AlchemyLevelPackage
             )
         );
 
-        // Last key: 49 mod 3 = 1 gives Hard. Eleven rows repeat their first pair. Keys 0 to 49
+        // Last key: 49 mod 3 = 1 gives Hexagon. Eleven rows repeat their first pair. Keys 0 to 49
         // leave no gap.
         alchemyLevelDic.Add(
             49,
             new AlchemyLevel(
-                GameType.Hard,
+                GameType.Hexagon,
                 4,
                 8,
                 new List<List<int>>
