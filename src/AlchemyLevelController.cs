@@ -221,8 +221,8 @@ public class AlchemyLevelController : MonoBehaviour
         this.levelScrollContentPanel.GetComponent<RectTransform>().sizeDelta = new Vector2(this.levelScrollPanelWidth, AlchemyLevelController.levelScrollRectHeight);
 
         int recentPlayLevelIndex = this.currentAlchemyPackage.recentPlayLevelIndex;
-        // Integer division already floors. This is the column holding the last level played.
-        int recentPlayLevelColumnIndex = Mathf.FloorToInt(recentPlayLevelIndex / AlchemyLevelController.levelButtonRowCount);
+        // This is the column holding the last level played.
+        int recentPlayLevelColumnIndex = recentPlayLevelIndex / AlchemyLevelController.levelButtonRowCount;
 
 
         // Offsets the content so the recent column shows near the left side of the view.
@@ -312,7 +312,7 @@ public class AlchemyLevelController : MonoBehaviour
             }
 
             GameObject button = this.getLevelButtonFromPool();
-            int levelColumnIndex = Mathf.FloorToInt(i / AlchemyLevelController.levelButtonRowCount);
+            int levelColumnIndex = i / AlchemyLevelController.levelButtonRowCount;
             int levelRowIndex = i % AlchemyLevelController.levelButtonRowCount;
 
             // Columns are placed 333 apart. Column 1 is at x 1300, and row 0 is centred at -166.5,

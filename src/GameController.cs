@@ -163,7 +163,7 @@ public class GameController : MonoBehaviour {
 			// always happens because the dictionary holds finitely many blocks.
 			for (int i = 0; ; i++) {
 				posX = i % 4;
-				posY = (int)(i / 4);
+				posY = i / 4;
 
 				if (puttedBlockDic.ContainsKey (getIdFromIndex (posX, posY))) {
 					continue;
