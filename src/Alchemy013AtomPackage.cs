@@ -22,10 +22,6 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		designatedBlockCount = 13;
 		// This runs before any of the levels below is added to the dictionary.
 		loadBestMoveList();
-		// This is a second reference to alchemyLevelDic, not a copy, so every Add below lands in
-		// the inherited dictionary. If alchemyLevelDic were null, the first Add would throw
-		// NullReferenceException.
-		Dictionary<int, AlchemyLevel> tempLevelDic = alchemyLevelDic;
 		// These locals are reused for every level. levelIndex, width and length are ints passed by
 		// value, so reassigning them for the next level leaves any level already built unchanged.
 		int levelIndex;
@@ -69,7 +65,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 1, 2, 1, 1, 2 });
 		// The level is built only after its last row is added, so it receives the full
 		// thirteen-row list.
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		// Level 1: 1 % 3 = 1 gives Hexagon, here with the move counts 4 and 8.
 		levelIndex = 1;
@@ -90,7 +86,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 2, 4, 5, 2, 4 });
 		matrix.Add(new List<int>() { 3, 4, 2, 1, 1 });
 		matrix.Add(new List<int>() { 3, 3, 3, 3, 3 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		// Level 2 closes the first round of the cycle: 2 % 3 = 2 gives Octagon.
 		levelIndex = 2;
@@ -111,7 +107,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 1, 2, 2, 1, 2 });
 		matrix.Add(new List<int>() { 1, 1, 2, 1, 1 });
 		matrix.Add(new List<int>() { 2, 1, 1, 2, 1 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		// Level 3 starts the second round: 3 % 3 = 0 gives Rectangle again, this time with the
 		// move counts 4 and 8 instead of the 3 and 6 used by level 0.
@@ -133,7 +129,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 0, 3, 2, 0, 3 });
 		matrix.Add(new List<int>() { 0, 2, 2, 3, 0 });
 		matrix.Add(new List<int>() { 0, 1, 1, 0, 1 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 4;
 		type = GameType.Hexagon;
@@ -153,7 +149,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 4, 0, 2, 4, 0 });
 		matrix.Add(new List<int>() { 4, 1, 5, 4, 1 });
 		matrix.Add(new List<int>() { 3, 1, 2, 3, 1 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 5;
 		type = GameType.Octagon;
@@ -173,7 +169,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 3, 5, 4, 3, 5 });
 		matrix.Add(new List<int>() { 2, 6, 2, 2, 6 });
 		matrix.Add(new List<int>() { 3, 6, 2, 3, 6 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 6;
 		type = GameType.Rectangle;
@@ -193,7 +189,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 0, 5, 2, 0, 5 });
 		matrix.Add(new List<int>() { 0, 6, 2, 0, 6 });
 		matrix.Add(new List<int>() { 0, 7, 1, 0, 1 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 7;
 		type = GameType.Hexagon;
@@ -213,7 +209,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 5, 6, 2, 4, 3 });
 		matrix.Add(new List<int>() { 4, 7, 4, 1, 1 });
 		matrix.Add(new List<int>() { 3, 7, 2, 3, 7 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 8;
 		type = GameType.Octagon;
@@ -233,7 +229,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 4, 5, 2, 4, 3 });
 		matrix.Add(new List<int>() { 4, 4, 5, 4, 4 });
 		matrix.Add(new List<int>() { 5, 4, 1, 1, 4 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 9;
 		type = GameType.Rectangle;
@@ -253,7 +249,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 1, 2, 2, 4, 1 });
 		matrix.Add(new List<int>() { 1, 1, 2, 1, 1 });
 		matrix.Add(new List<int>() { 2, 1, 1, 2, 1 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 10;
 		type = GameType.Hexagon;
@@ -273,7 +269,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 0, 4, 2, 0, 4 });
 		matrix.Add(new List<int>() { 1, 4, 2, 1, 4 });
 		matrix.Add(new List<int>() { 2, 5, 1, 2, 5 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		// Level 11: 11 % 3 = 2 gives Octagon. This and level 12 are two consecutive 4 and 8 levels
 		// that start different rounds of the cycle.
@@ -295,7 +291,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 6, 7, 2, 3, 2 });
 		matrix.Add(new List<int>() { 5, 7, 4, 0, 6 });
 		matrix.Add(new List<int>() { 4, 8, 1, 4, 2 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		// Level 12: 12 % 3 = 0 gives Rectangle, keeping the 4 and 8 of the level before
 		// it.
@@ -317,7 +313,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 0, 3, 3, 0, 1 });
 		matrix.Add(new List<int>() { 0, 2, 2, 0, 0 });
 		matrix.Add(new List<int>() { 0, 1, 1, 3, 3 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 13;
 		type = GameType.Hexagon;
@@ -337,7 +333,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 2, 1, 4, 4, 2 });
 		matrix.Add(new List<int>() { 3, 0, 2, 2, 3 });
 		matrix.Add(new List<int>() { 4, 1, 1, 1, 1 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 14;
 		type = GameType.Octagon;
@@ -357,7 +353,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 3, 1, 5, 1, 3 });
 		matrix.Add(new List<int>() { 2, 2, 3, 0, 4 });
 		matrix.Add(new List<int>() { 1, 2, 1, 0, 1 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 15;
 		type = GameType.Rectangle;
@@ -377,7 +373,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 3, 2, 2, 3, 2 });
 		matrix.Add(new List<int>() { 3, 3, 3, 3, 3 });
 		matrix.Add(new List<int>() { 4, 3, 2, 4, 3 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 16;
 		type = GameType.Hexagon;
@@ -397,7 +393,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 6, 2, 3, 4, 2 });
 		matrix.Add(new List<int>() { 6, 1, 3, 4, 1 });
 		matrix.Add(new List<int>() { 5, 0, 2, 3, 0 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 17;
 		type = GameType.Octagon;
@@ -417,7 +413,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 3, 1, 4, 3, 1 });
 		matrix.Add(new List<int>() { 4, 2, 4, 4, 0 });
 		matrix.Add(new List<int>() { 4, 3, 3, 3, 0 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 18;
 		type = GameType.Rectangle;
@@ -437,7 +433,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 1, 6, 2, 3, 6 });
 		matrix.Add(new List<int>() { 0, 6, 2, 1, 1 });
 		matrix.Add(new List<int>() { 0, 5, 2, 2, 5 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 19;
 		type = GameType.Hexagon;
@@ -457,7 +453,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 2, 2, 3, 4, 4 });
 		matrix.Add(new List<int>() { 1, 1, 3, 1, 1 });
 		matrix.Add(new List<int>() { 2, 1, 2, 2, 1 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 20;
 		type = GameType.Octagon;
@@ -477,7 +473,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 1, 4, 4, 1, 4 });
 		matrix.Add(new List<int>() { 1, 5, 3, 1, 5 });
 		matrix.Add(new List<int>() { 2, 4, 3, 2, 4 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		// Level 21: 21 % 3 = 0 gives Rectangle. From here on, long runs of 3 and 6 levels
 		// appear between the 4 and 8 ones.
@@ -499,7 +495,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 1, 0, 2, 4, 2 });
 		matrix.Add(new List<int>() { 2, 0, 2, 2, 0 });
 		matrix.Add(new List<int>() { 2, 1, 3, 2, 1 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 22;
 		type = GameType.Hexagon;
@@ -519,7 +515,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 3, 1, 4, 1, 1 });
 		matrix.Add(new List<int>() { 4, 1, 2, 2, 1 });
 		matrix.Add(new List<int>() { 5, 1, 1, 3, 1 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 23;
 		type = GameType.Octagon;
@@ -539,7 +535,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 0, 2, 3, 0, 2 });
 		matrix.Add(new List<int>() { 1, 1, 3, 1, 1 });
 		matrix.Add(new List<int>() { 1, 0, 1, 1, 0 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 24;
 		type = GameType.Rectangle;
@@ -559,7 +555,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 5, 6, 2, 4, 3 });
 		matrix.Add(new List<int>() { 4, 6, 3, 4, 6 });
 		matrix.Add(new List<int>() { 3, 6, 2, 3, 6 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 25;
 		type = GameType.Hexagon;
@@ -579,7 +575,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 3, 4, 5, 4, 2 });
 		matrix.Add(new List<int>() { 4, 5, 3, 4, 5 });
 		matrix.Add(new List<int>() { 4, 6, 1, 1, 1 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 26;
 		type = GameType.Octagon;
@@ -599,7 +595,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 4, 2, 3, 4, 2 });
 		matrix.Add(new List<int>() { 5, 2, 2, 5, 2 });
 		matrix.Add(new List<int>() { 5, 3, 2, 5, 3 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 27;
 		type = GameType.Rectangle;
@@ -619,7 +615,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 1, 4, 2, 1, 4 });
 		matrix.Add(new List<int>() { 2, 4, 2, 2, 4 });
 		matrix.Add(new List<int>() { 2, 3, 4, 1, 1 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 28;
 		type = GameType.Hexagon;
@@ -639,7 +635,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 3, 3, 2, 1, 3 });
 		matrix.Add(new List<int>() { 4, 4, 2, 2, 4 });
 		matrix.Add(new List<int>() { 4, 5, 1, 2, 5 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 29;
 		type = GameType.Octagon;
@@ -659,7 +655,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 2, 2, 5, 1, 5 });
 		matrix.Add(new List<int>() { 2, 1, 2, 2, 5 });
 		matrix.Add(new List<int>() { 3, 1, 3, 1, 1 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 30;
 		type = GameType.Rectangle;
@@ -679,7 +675,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 5, 4, 2, 1, 4 });
 		matrix.Add(new List<int>() { 4, 4, 3, 1, 1 });
 		matrix.Add(new List<int>() { 3, 4, 1, 3, 4 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 31;
 		type = GameType.Hexagon;
@@ -699,7 +695,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 4, 2, 2, 4, 2 });
 		matrix.Add(new List<int>() { 4, 1, 3, 3, 3 });
 		matrix.Add(new List<int>() { 3, 1, 4, 3, 1 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 32;
 		type = GameType.Octagon;
@@ -719,7 +715,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 6, 6, 2, 2, 2 });
 		matrix.Add(new List<int>() { 5, 6, 3, 3, 6 });
 		matrix.Add(new List<int>() { 4, 6, 4, 2, 6 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 33;
 		type = GameType.Rectangle;
@@ -739,7 +735,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 0, 3, 2, 0, 3 });
 		matrix.Add(new List<int>() { 1, 3, 3, 1, 3 });
 		matrix.Add(new List<int>() { 1, 4, 1, 1, 4 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 34;
 		type = GameType.Hexagon;
@@ -759,7 +755,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 1, 1, 2, 3, 4 });
 		matrix.Add(new List<int>() { 1, 2, 4, 1, 4 });
 		matrix.Add(new List<int>() { 1, 3, 2, 3, 3 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 35;
 		type = GameType.Octagon;
@@ -779,7 +775,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 1, 2, 2, 3, 2 });
 		matrix.Add(new List<int>() { 1, 1, 3, 3, 3 });
 		matrix.Add(new List<int>() { 0, 1, 1, 4, 3 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 36;
 		type = GameType.Rectangle;
@@ -799,7 +795,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 3, 4, 2, 3, 4 });
 		matrix.Add(new List<int>() { 4, 4, 3, 4, 4 });
 		matrix.Add(new List<int>() { 4, 5, 1, 4, 5 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 37;
 		type = GameType.Hexagon;
@@ -819,7 +815,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 0, 2, 3, 2, 2 });
 		matrix.Add(new List<int>() { 1, 2, 4, 1, 2 });
 		matrix.Add(new List<int>() { 1, 1, 2, 1, 1 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 38;
 		type = GameType.Octagon;
@@ -839,7 +835,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 4, 2, 5, 3, 3 });
 		matrix.Add(new List<int>() { 5, 2, 2, 5, 2 });
 		matrix.Add(new List<int>() { 5, 1, 2, 5, 1 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 39;
 		type = GameType.Rectangle;
@@ -859,7 +855,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 2, 1, 2, 2, 1 });
 		matrix.Add(new List<int>() { 2, 2, 3, 2, 2 });
 		matrix.Add(new List<int>() { 1, 2, 1, 1, 2 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 40;
 		type = GameType.Hexagon;
@@ -879,7 +875,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 3, 1, 2, 3, 1 });
 		matrix.Add(new List<int>() { 2, 1, 2, 2, 1 });
 		matrix.Add(new List<int>() { 1, 1, 1, 1, 1 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 41;
 		type = GameType.Octagon;
@@ -899,7 +895,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 3, 2, 2, 1, 2 });
 		matrix.Add(new List<int>() { 3, 1, 2, 1, 1 });
 		matrix.Add(new List<int>() { 2, 0, 1, 0, 0 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 42;
 		type = GameType.Rectangle;
@@ -919,7 +915,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 2, 3, 2, 2, 3 });
 		matrix.Add(new List<int>() { 3, 3, 2, 3, 3 });
 		matrix.Add(new List<int>() { 3, 4, 1, 3, 2 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 43;
 		type = GameType.Hexagon;
@@ -939,7 +935,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 1, 2, 4, 1, 2 });
 		matrix.Add(new List<int>() { 1, 1, 4, 1, 1 });
 		matrix.Add(new List<int>() { 0, 1, 1, 0, 1 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 44;
 		type = GameType.Octagon;
@@ -959,7 +955,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 2, 2, 3, 2, 2 });
 		matrix.Add(new List<int>() { 3, 1, 2, 1, 3 });
 		matrix.Add(new List<int>() { 3, 2, 3, 1, 2 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 45;
 		type = GameType.Rectangle;
@@ -979,7 +975,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 0, 3, 2, 0, 3 });
 		matrix.Add(new List<int>() { 1, 3, 2, 1, 0 });
 		matrix.Add(new List<int>() { 1, 4, 1, 0, 0 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 46;
 		type = GameType.Hexagon;
@@ -999,7 +995,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 1, 3, 4, 4, 4 });
 		matrix.Add(new List<int>() { 2, 4, 4, 2, 4 });
 		matrix.Add(new List<int>() { 2, 5, 1, 2, 5 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 47;
 		type = GameType.Octagon;
@@ -1019,7 +1015,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 4, 2, 2, 4, 2 });
 		matrix.Add(new List<int>() { 4, 1, 2, 4, 1 });
 		matrix.Add(new List<int>() { 4, 0, 1, 1, 3 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		levelIndex = 48;
 		type = GameType.Rectangle;
@@ -1039,7 +1035,7 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 0, 3, 2, 0, 3 });
 		matrix.Add(new List<int>() { 0, 4, 2, 0, 4 });
 		matrix.Add(new List<int>() { 1, 4, 1, 1, 4 });
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 
 		// This is the last level, so the dictionary ends with 50 entries keyed 0 to 49. A level
 		// added after it would take key 50, and continuing the cycle would give Octagon, since 50 %
@@ -1063,6 +1059,6 @@ public class Alchemy013AtomPackage : AlchemyLevelPackage
 		matrix.Add(new List<int>() { 0, 1, 2, 1, 5 });
 		matrix.Add(new List<int>() { 1, 1, 3, 1, 1 });
 		// After this Add the constructor returns with all fifty levels in the dictionary.
-		tempLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
+		alchemyLevelDic.Add(levelIndex, new AlchemyLevel(type, width, length, matrix));
 	}
 }
